@@ -1,0 +1,75 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System.Diagnostics;
+using System.Management;
+using System.Windows.Forms;
+
+namespace wordAID
+{
+    public partial class Form2 : Form
+    {
+        /// <summary>
+        /// Handlers are attached and every buffer is allocated before InitializeComponent runs, so
+        /// these fields are already set if designer code or early events reach them.
+        /// </summary>
+        public Form2()
+        {
+            Load += Form2_Load;
+            Resize += Form2_Resize;
+            Activated += Form2_Activated;
+            MouseHover += Form2_MouseHover;
+            udiskflag = true;
+            // Each per-file buffer holds 400 * 100 + 1 = 40001 slots, so indexes 0 through 40000
+            // are valid; a larger batch would throw IndexOutOfRangeException.
+            Fpath1 = new string[(int)(400 * 100 + 1)];
+            FName1 = new string[(int)(400 * 100 + 1)];
+            Fpath2 = new string[(int)(400 * 100 + 1)];
+            FName2 = new string[(int)(400 * 100 + 1)];
+            Fpath3 = new string[(int)(400 * 100 + 1)];
+            FName3 = new string[(int)(400 * 100 + 1)];
+            Fpath4 = new string[(int)(400 * 100 + 1)];
+            FName4 = new string[(int)(400 * 100 + 1)];
+            Tstate1 = false;
+            Tstate2 = false;
+            Tstate3 = false;
+            Tstate4 = false;
+            Fpath = new string[(int)(400 * 100 + 1)];
+            pages = new int[(int)(400 * 100 + 1)];
+            pages1 = new int[(int)(400 * 100 + 1)];
+            pages2 = new int[(int)(400 * 100 + 1)];
+            pages3 = new int[(int)(400 * 100 + 1)];
+            pages4 = new int[(int)(400 * 100 + 1)];
+            firstpages = new int[(int)(400 * 100 + 1)];
+            firstshowpages = new int[(int)(400 * 100 + 1)];
+            charcount = new int[(int)(400 * 100 + 1)];
+            pagenumberalignment = 1;
+            pagenumberalignmentH = 1;
+            pagenumberalignmentF = 1;
+            FName = new string[(int)(400 * 100 + 1)];
+            Format1 = ".pdf";
+            rflag = false;
+            firstopenflag = true;
+            InitializeComponent();
+        }
+
+        // Form 重写释放方法，用于清理组件列表。
+        [DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            try
+            {
+                // The designer container may never have been created, so it is disposed only when
+                // present and only on an explicit Dispose, not from the finalizer.
+                if (disposing && components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            finally
+            {
+                // The base Form is always disposed, even if disposing the components throws.
+                base.Dispose(disposing);
+            }
+        }
+    }
+}
