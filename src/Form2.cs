@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Management;
@@ -720,6 +721,344 @@ namespace wordAID
         private bool rflag;
         private bool firstopenflag;
         private int circlecount;
+
+        #region Controls
+        internal virtual ListBox ListBox1 { [CompilerGenerated] get { return _ListBox1; } [CompilerGenerated] set { _ListBox1 = value; } }
+        internal virtual Button ButtonClear { [CompilerGenerated] get { return _ButtonClear; } [CompilerGenerated] set { _ButtonClear = value; } }
+        internal virtual FolderBrowserDialog FolderBrowserDialog1 { [CompilerGenerated] get { return _FolderBrowserDialog1; } [CompilerGenerated] set { _FolderBrowserDialog1 = value; } }
+        internal virtual OpenFileDialog OpenFileDialog1 { [CompilerGenerated] get { return _OpenFileDialog1; } [CompilerGenerated] set { _OpenFileDialog1 = value; } }
+        internal virtual OpenFileDialog OpenFileDialog2 { [CompilerGenerated] get { return _OpenFileDialog2; } [CompilerGenerated] set { _OpenFileDialog2 = value; } }
+        internal virtual StatusStrip StatusStrip1 { [CompilerGenerated] get { return _StatusStrip1; } [CompilerGenerated] set { _StatusStrip1 = value; } }
+        internal virtual ToolStripProgressBar ToolStripProgressBar1 { [CompilerGenerated] get { return _ToolStripProgressBar1; } [CompilerGenerated] set { _ToolStripProgressBar1 = value; } }
+        internal virtual ToolStripStatusLabel ToolStripStatusLabel1 { [CompilerGenerated] get { return _ToolStripStatusLabel1; } [CompilerGenerated] set { _ToolStripStatusLabel1 = value; } }
+        internal virtual Label Label16 { [CompilerGenerated] get { return _Label16; } [CompilerGenerated] set { _Label16 = value; } }
+        internal virtual Label Label14 { [CompilerGenerated] get { return _Label14; } [CompilerGenerated] set { _Label14 = value; } }
+        internal virtual Label Label12 { [CompilerGenerated] get { return _Label12; } [CompilerGenerated] set { _Label12 = value; } }
+        internal virtual Label Label10 { [CompilerGenerated] get { return _Label10; } [CompilerGenerated] set { _Label10 = value; } }
+        internal virtual Label Label8 { [CompilerGenerated] get { return _Label8; } [CompilerGenerated] set { _Label8 = value; } }
+        internal virtual Label Label6 { [CompilerGenerated] get { return _Label6; } [CompilerGenerated] set { _Label6 = value; } }
+        internal virtual Label Label4 { [CompilerGenerated] get { return _Label4; } [CompilerGenerated] set { _Label4 = value; } }
+        internal virtual Label Label15 { [CompilerGenerated] get { return _Label15; } [CompilerGenerated] set { _Label15 = value; } }
+        internal virtual Label Label13 { [CompilerGenerated] get { return _Label13; } [CompilerGenerated] set { _Label13 = value; } }
+        internal virtual Label Label11 { [CompilerGenerated] get { return _Label11; } [CompilerGenerated] set { _Label11 = value; } }
+        internal virtual Label Label9 { [CompilerGenerated] get { return _Label9; } [CompilerGenerated] set { _Label9 = value; } }
+        internal virtual Label Label7 { [CompilerGenerated] get { return _Label7; } [CompilerGenerated] set { _Label7 = value; } }
+        internal virtual Label Label5 { [CompilerGenerated] get { return _Label5; } [CompilerGenerated] set { _Label5 = value; } }
+        internal virtual Label Label3 { [CompilerGenerated] get { return _Label3; } [CompilerGenerated] set { _Label3 = value; } }
+        internal virtual NumericUpDown NumericUpDown8 { [CompilerGenerated] get { return _NumericUpDown8; } [CompilerGenerated] set { _NumericUpDown8 = value; } }
+        internal virtual NumericUpDown NumericUpDown7 { [CompilerGenerated] get { return _NumericUpDown7; } [CompilerGenerated] set { _NumericUpDown7 = value; } }
+        internal virtual NumericUpDown NumericUpDown6 { [CompilerGenerated] get { return _NumericUpDown6; } [CompilerGenerated] set { _NumericUpDown6 = value; } }
+        internal virtual NumericUpDown NumericUpDown5 { [CompilerGenerated] get { return _NumericUpDown5; } [CompilerGenerated] set { _NumericUpDown5 = value; } }
+        internal virtual NumericUpDown NumericUpDown4 { [CompilerGenerated] get { return _NumericUpDown4; } [CompilerGenerated] set { _NumericUpDown4 = value; } }
+        internal virtual NumericUpDown NumericUpDown3 { [CompilerGenerated] get { return _NumericUpDown3; } [CompilerGenerated] set { _NumericUpDown3 = value; } }
+        internal virtual NumericUpDown NumericUpDown2 { [CompilerGenerated] get { return _NumericUpDown2; } [CompilerGenerated] set { _NumericUpDown2 = value; } }
+        internal virtual Button Button8 { [CompilerGenerated] get { return _Button8; } [CompilerGenerated] set { _Button8 = value; } }
+        internal virtual Button Button10 { [CompilerGenerated] get { return _Button10; } [CompilerGenerated] set { _Button10 = value; } }
+        internal virtual GroupBox GroupBox2 { [CompilerGenerated] get { return _GroupBox2; } [CompilerGenerated] set { _GroupBox2 = value; } }
+        internal virtual GroupBox GroupBox5 { [CompilerGenerated] get { return _GroupBox5; } [CompilerGenerated] set { _GroupBox5 = value; } }
+        internal virtual Label Label20 { [CompilerGenerated] get { return _Label20; } [CompilerGenerated] set { _Label20 = value; } }
+        internal virtual Label Label2 { [CompilerGenerated] get { return _Label2; } [CompilerGenerated] set { _Label2 = value; } }
+        internal virtual PictureBox PictureBox2 { [CompilerGenerated] get { return _PictureBox2; } [CompilerGenerated] set { _PictureBox2 = value; } }
+        internal virtual TextBox TextBox6 { [CompilerGenerated] get { return _TextBox6; } [CompilerGenerated] set { _TextBox6 = value; } }
+        internal virtual Button Button12 { [CompilerGenerated] get { return _Button12; } [CompilerGenerated] set { _Button12 = value; } }
+        internal virtual Button Button13 { [CompilerGenerated] get { return _Button13; } [CompilerGenerated] set { _Button13 = value; } }
+        internal virtual Button Button15 { [CompilerGenerated] get { return _Button15; } [CompilerGenerated] set { _Button15 = value; } }
+        internal virtual TextBox TextBox7 { [CompilerGenerated] get { return _TextBox7; } [CompilerGenerated] set { _TextBox7 = value; } }
+        internal virtual Label Label22 { [CompilerGenerated] get { return _Label22; } [CompilerGenerated] set { _Label22 = value; } }
+        internal virtual Label Label21 { [CompilerGenerated] get { return _Label21; } [CompilerGenerated] set { _Label21 = value; } }
+        internal virtual ToolStripSplitButton ToolStripSplitButton1 { [CompilerGenerated] get { return _ToolStripSplitButton1; } [CompilerGenerated] set { _ToolStripSplitButton1 = value; } }
+        internal virtual ToolStripSplitButton ToolStripSplitButton2 { [CompilerGenerated] get { return _ToolStripSplitButton2; } [CompilerGenerated] set { _ToolStripSplitButton2 = value; } }
+        internal virtual Label Label23 { [CompilerGenerated] get { return _Label23; } [CompilerGenerated] set { _Label23 = value; } }
+        internal virtual GroupBox GroupBox3 { [CompilerGenerated] get { return _GroupBox3; } [CompilerGenerated] set { _GroupBox3 = value; } }
+        internal virtual RadioButton RadioButton2 { [CompilerGenerated] get { return _RadioButton2; } [CompilerGenerated] set { _RadioButton2 = value; } }
+        internal virtual RadioButton RadioButton1 { [CompilerGenerated] get { return _RadioButton1; } [CompilerGenerated] set { _RadioButton1 = value; } }
+        internal virtual NumericUpDown NumericUpDown1 { [CompilerGenerated] get { return _NumericUpDown1; } [CompilerGenerated] set { _NumericUpDown1 = value; } }
+        internal virtual Label Label29 { [CompilerGenerated] get { return _Label29; } [CompilerGenerated] set { _Label29 = value; } }
+        internal virtual NumericUpDown NumericUpDown11 { [CompilerGenerated] get { return _NumericUpDown11; } [CompilerGenerated] set { _NumericUpDown11 = value; } }
+        internal virtual GroupBox GroupBox6 { [CompilerGenerated] get { return _GroupBox6; } [CompilerGenerated] set { _GroupBox6 = value; } }
+        internal virtual RadioButton RadioButton8 { [CompilerGenerated] get { return _RadioButton8; } [CompilerGenerated] set { _RadioButton8 = value; } }
+        internal virtual RadioButton RadioButton7 { [CompilerGenerated] get { return _RadioButton7; } [CompilerGenerated] set { _RadioButton7 = value; } }
+        internal virtual RadioButton RadioButton6 { [CompilerGenerated] get { return _RadioButton6; } [CompilerGenerated] set { _RadioButton6 = value; } }
+        internal virtual Button Button4 { [CompilerGenerated] get { return _Button4; } [CompilerGenerated] set { _Button4 = value; } }
+        internal virtual Button Button9 { [CompilerGenerated] get { return _Button9; } [CompilerGenerated] set { _Button9 = value; } }
+        internal virtual GroupBox GroupBox7 { [CompilerGenerated] get { return _GroupBox7; } [CompilerGenerated] set { _GroupBox7 = value; } }
+        internal virtual GroupBox GroupBox8 { [CompilerGenerated] get { return _GroupBox8; } [CompilerGenerated] set { _GroupBox8 = value; } }
+        internal virtual GroupBox GroupBox9 { [CompilerGenerated] get { return _GroupBox9; } [CompilerGenerated] set { _GroupBox9 = value; } }
+        internal virtual GroupBox GroupBox10 { [CompilerGenerated] get { return _GroupBox10; } [CompilerGenerated] set { _GroupBox10 = value; } }
+        internal virtual Button Button17 { [CompilerGenerated] get { return _Button17; } [CompilerGenerated] set { _Button17 = value; } }
+        internal virtual TextBox TextBox1 { [CompilerGenerated] get { return _TextBox1; } [CompilerGenerated] set { _TextBox1 = value; } }
+        internal virtual Button Button11 { [CompilerGenerated] get { return _Button11; } [CompilerGenerated] set { _Button11 = value; } }
+        internal virtual Label Label32 { [CompilerGenerated] get { return _Label32; } [CompilerGenerated] set { _Label32 = value; } }
+        internal virtual RadioButton RadioButton12 { [CompilerGenerated] get { return _RadioButton12; } [CompilerGenerated] set { _RadioButton12 = value; } }
+        internal virtual RadioButton RadioButton14 { [CompilerGenerated] get { return _RadioButton14; } [CompilerGenerated] set { _RadioButton14 = value; } }
+        internal virtual RadioButton RadioButton11 { [CompilerGenerated] get { return _RadioButton11; } [CompilerGenerated] set { _RadioButton11 = value; } }
+        internal virtual RadioButton RadioButton10 { [CompilerGenerated] get { return _RadioButton10; } [CompilerGenerated] set { _RadioButton10 = value; } }
+        internal virtual RadioButton RadioButton13 { [CompilerGenerated] get { return _RadioButton13; } [CompilerGenerated] set { _RadioButton13 = value; } }
+        internal virtual RadioButton RadioButton15 { [CompilerGenerated] get { return _RadioButton15; } [CompilerGenerated] set { _RadioButton15 = value; } }
+        internal virtual Button Button16 { [CompilerGenerated] get { return _Button16; } [CompilerGenerated] set { _Button16 = value; } }
+        internal virtual TextBox TextBox2 { [CompilerGenerated] get { return _TextBox2; } [CompilerGenerated] set { _TextBox2 = value; } }
+        internal virtual Label Label33 { [CompilerGenerated] get { return _Label33; } [CompilerGenerated] set { _Label33 = value; } }
+        internal virtual RadioButton RadioButton18 { [CompilerGenerated] get { return _RadioButton18; } [CompilerGenerated] set { _RadioButton18 = value; } }
+        internal virtual RadioButton RadioButton17 { [CompilerGenerated] get { return _RadioButton17; } [CompilerGenerated] set { _RadioButton17 = value; } }
+        internal virtual TextBox TextBox3 { [CompilerGenerated] get { return _TextBox3; } [CompilerGenerated] set { _TextBox3 = value; } }
+        internal virtual Label Label35 { [CompilerGenerated] get { return _Label35; } [CompilerGenerated] set { _Label35 = value; } }
+        internal virtual Label Label34 { [CompilerGenerated] get { return _Label34; } [CompilerGenerated] set { _Label34 = value; } }
+        internal virtual Button Button18 { [CompilerGenerated] get { return _Button18; } [CompilerGenerated] set { _Button18 = value; } }
+        internal virtual Button Button19 { [CompilerGenerated] get { return _Button19; } [CompilerGenerated] set { _Button19 = value; } }
+        internal virtual TextBox TextBox4 { [CompilerGenerated] get { return _TextBox4; } [CompilerGenerated] set { _TextBox4 = value; } }
+        internal virtual Button Button20 { [CompilerGenerated] get { return _Button20; } [CompilerGenerated] set { _Button20 = value; } }
+        internal virtual Label Label36 { [CompilerGenerated] get { return _Label36; } [CompilerGenerated] set { _Label36 = value; } }
+        internal virtual GroupBox GroupBox11 { [CompilerGenerated] get { return _GroupBox11; } [CompilerGenerated] set { _GroupBox11 = value; } }
+        internal virtual TextBox TextBox5 { [CompilerGenerated] get { return _TextBox5; } [CompilerGenerated] set { _TextBox5 = value; } }
+        internal virtual Label Label37 { [CompilerGenerated] get { return _Label37; } [CompilerGenerated] set { _Label37 = value; } }
+        internal virtual Button Button21 { [CompilerGenerated] get { return _Button21; } [CompilerGenerated] set { _Button21 = value; } }
+        internal virtual GroupBox GroupBox12 { [CompilerGenerated] get { return _GroupBox12; } [CompilerGenerated] set { _GroupBox12 = value; } }
+        internal virtual Label Label39 { [CompilerGenerated] get { return _Label39; } [CompilerGenerated] set { _Label39 = value; } }
+        internal virtual ComboBox ComboBox2 { [CompilerGenerated] get { return _ComboBox2; } [CompilerGenerated] set { _ComboBox2 = value; } }
+        internal virtual GroupBox GroupBox14 { [CompilerGenerated] get { return _GroupBox14; } [CompilerGenerated] set { _GroupBox14 = value; } }
+        internal virtual TextBox TextBox10 { [CompilerGenerated] get { return _TextBox10; } [CompilerGenerated] set { _TextBox10 = value; } }
+        internal virtual GroupBox GroupBox13 { [CompilerGenerated] get { return _GroupBox13; } [CompilerGenerated] set { _GroupBox13 = value; } }
+        internal virtual TextBox TextBox9 { [CompilerGenerated] get { return _TextBox9; } [CompilerGenerated] set { _TextBox9 = value; } }
+        internal virtual GroupBox GroupBox15 { [CompilerGenerated] get { return _GroupBox15; } [CompilerGenerated] set { _GroupBox15 = value; } }
+        internal virtual Button Button22 { [CompilerGenerated] get { return _Button22; } [CompilerGenerated] set { _Button22 = value; } }
+        internal virtual RadioButton RadioButton28 { [CompilerGenerated] get { return _RadioButton28; } [CompilerGenerated] set { _RadioButton28 = value; } }
+        internal virtual RadioButton RadioButton27 { [CompilerGenerated] get { return _RadioButton27; } [CompilerGenerated] set { _RadioButton27 = value; } }
+        internal virtual RadioButton RadioButton26 { [CompilerGenerated] get { return _RadioButton26; } [CompilerGenerated] set { _RadioButton26 = value; } }
+        internal virtual RadioButton RadioButton16 { [CompilerGenerated] get { return _RadioButton16; } [CompilerGenerated] set { _RadioButton16 = value; } }
+        internal virtual Label Label38 { [CompilerGenerated] get { return _Label38; } [CompilerGenerated] set { _Label38 = value; } }
+        internal virtual Label Label28 { [CompilerGenerated] get { return _Label28; } [CompilerGenerated] set { _Label28 = value; } }
+        internal virtual NumericUpDown NumericUpDown10 { [CompilerGenerated] get { return _NumericUpDown10; } [CompilerGenerated] set { _NumericUpDown10 = value; } }
+        internal virtual Label Label40 { [CompilerGenerated] get { return _Label40; } [CompilerGenerated] set { _Label40 = value; } }
+        internal virtual TextBox TextBox11 { [CompilerGenerated] get { return _TextBox11; } [CompilerGenerated] set { _TextBox11 = value; } }
+        internal virtual CheckBox CheckBox1 { [CompilerGenerated] get { return _CheckBox1; } [CompilerGenerated] set { _CheckBox1 = value; } }
+        internal virtual CheckBox CheckBox2 { [CompilerGenerated] get { return _CheckBox2; } [CompilerGenerated] set { _CheckBox2 = value; } }
+        internal virtual GroupBox GroupBox16 { [CompilerGenerated] get { return _GroupBox16; } [CompilerGenerated] set { _GroupBox16 = value; } }
+        internal virtual GroupBox GroupBoxAttribute { [CompilerGenerated] get { return _GroupBoxAttribute; } [CompilerGenerated] set { _GroupBoxAttribute = value; } }
+        internal virtual GroupBox GroupBox18 { [CompilerGenerated] get { return _GroupBox18; } [CompilerGenerated] set { _GroupBox18 = value; } }
+        internal virtual CheckBox CheckBox3 { [CompilerGenerated] get { return _CheckBox3; } [CompilerGenerated] set { _CheckBox3 = value; } }
+        internal virtual Button Button23 { [CompilerGenerated] get { return _Button23; } [CompilerGenerated] set { _Button23 = value; } }
+        internal virtual NumericUpDown NumericUpDown9 { [CompilerGenerated] get { return _NumericUpDown9; } [CompilerGenerated] set { _NumericUpDown9 = value; } }
+        internal virtual TextBox TextBox21 { [CompilerGenerated] get { return _TextBox21; } [CompilerGenerated] set { _TextBox21 = value; } }
+        internal virtual TextBox TextBox20 { [CompilerGenerated] get { return _TextBox20; } [CompilerGenerated] set { _TextBox20 = value; } }
+        internal virtual TextBox TextBox19 { [CompilerGenerated] get { return _TextBox19; } [CompilerGenerated] set { _TextBox19 = value; } }
+        internal virtual TextBox TextBox18 { [CompilerGenerated] get { return _TextBox18; } [CompilerGenerated] set { _TextBox18 = value; } }
+        internal virtual TextBox TextBox17 { [CompilerGenerated] get { return _TextBox17; } [CompilerGenerated] set { _TextBox17 = value; } }
+        internal virtual TextBox TextBox16 { [CompilerGenerated] get { return _TextBox16; } [CompilerGenerated] set { _TextBox16 = value; } }
+        internal virtual TextBox TextBox15 { [CompilerGenerated] get { return _TextBox15; } [CompilerGenerated] set { _TextBox15 = value; } }
+        internal virtual TextBox TextBox14 { [CompilerGenerated] get { return _TextBox14; } [CompilerGenerated] set { _TextBox14 = value; } }
+        internal virtual Label Label50 { [CompilerGenerated] get { return _Label50; } [CompilerGenerated] set { _Label50 = value; } }
+        internal virtual TextBox TextBox13 { [CompilerGenerated] get { return _TextBox13; } [CompilerGenerated] set { _TextBox13 = value; } }
+        internal virtual Label Label49 { [CompilerGenerated] get { return _Label49; } [CompilerGenerated] set { _Label49 = value; } }
+        internal virtual TextBox TextBox12 { [CompilerGenerated] get { return _TextBox12; } [CompilerGenerated] set { _TextBox12 = value; } }
+        internal virtual Label Label48 { [CompilerGenerated] get { return _Label48; } [CompilerGenerated] set { _Label48 = value; } }
+        internal virtual Label Label47 { [CompilerGenerated] get { return _Label47; } [CompilerGenerated] set { _Label47 = value; } }
+        internal virtual Label Label46 { [CompilerGenerated] get { return _Label46; } [CompilerGenerated] set { _Label46 = value; } }
+        internal virtual Label Label45 { [CompilerGenerated] get { return _Label45; } [CompilerGenerated] set { _Label45 = value; } }
+        internal virtual Label Label44 { [CompilerGenerated] get { return _Label44; } [CompilerGenerated] set { _Label44 = value; } }
+        internal virtual Label Label43 { [CompilerGenerated] get { return _Label43; } [CompilerGenerated] set { _Label43 = value; } }
+        internal virtual Label Label42 { [CompilerGenerated] get { return _Label42; } [CompilerGenerated] set { _Label42 = value; } }
+        internal virtual Label Label41 { [CompilerGenerated] get { return _Label41; } [CompilerGenerated] set { _Label41 = value; } }
+        internal virtual Button Button25 { [CompilerGenerated] get { return _Button25; } [CompilerGenerated] set { _Button25 = value; } }
+        internal virtual Button Button24 { [CompilerGenerated] get { return _Button24; } [CompilerGenerated] set { _Button24 = value; } }
+        internal virtual CheckBox CheckBox5 { [CompilerGenerated] get { return _CheckBox5; } [CompilerGenerated] set { _CheckBox5 = value; } }
+        internal virtual CheckBox CheckBox4 { [CompilerGenerated] get { return _CheckBox4; } [CompilerGenerated] set { _CheckBox4 = value; } }
+        internal virtual Button Button26 { [CompilerGenerated] get { return _Button26; } [CompilerGenerated] set { _Button26 = value; } }
+        internal virtual CheckBox CheckBox7 { [CompilerGenerated] get { return _CheckBox7; } [CompilerGenerated] set { _CheckBox7 = value; } }
+        internal virtual CheckBox CheckBox6 { [CompilerGenerated] get { return _CheckBox6; } [CompilerGenerated] set { _CheckBox6 = value; } }
+        internal virtual GroupBox GroupBox20 { [CompilerGenerated] get { return _GroupBox20; } [CompilerGenerated] set { _GroupBox20 = value; } }
+        internal virtual TextBox TextBox25 { [CompilerGenerated] get { return _TextBox25; } [CompilerGenerated] set { _TextBox25 = value; } }
+        internal virtual Label Label55 { [CompilerGenerated] get { return _Label55; } [CompilerGenerated] set { _Label55 = value; } }
+        internal virtual TextBox TextBox24 { [CompilerGenerated] get { return _TextBox24; } [CompilerGenerated] set { _TextBox24 = value; } }
+        internal virtual Label Label54 { [CompilerGenerated] get { return _Label54; } [CompilerGenerated] set { _Label54 = value; } }
+        internal virtual TextBox TextBox23 { [CompilerGenerated] get { return _TextBox23; } [CompilerGenerated] set { _TextBox23 = value; } }
+        internal virtual Label Label53 { [CompilerGenerated] get { return _Label53; } [CompilerGenerated] set { _Label53 = value; } }
+        internal virtual TextBox TextBox22 { [CompilerGenerated] get { return _TextBox22; } [CompilerGenerated] set { _TextBox22 = value; } }
+        internal virtual Label Label52 { [CompilerGenerated] get { return _Label52; } [CompilerGenerated] set { _Label52 = value; } }
+        internal virtual Label Label51 { [CompilerGenerated] get { return _Label51; } [CompilerGenerated] set { _Label51 = value; } }
+        internal virtual GroupBox GroupBox21 { [CompilerGenerated] get { return _GroupBox21; } [CompilerGenerated] set { _GroupBox21 = value; } }
+        internal virtual Button Button27 { [CompilerGenerated] get { return _Button27; } [CompilerGenerated] set { _Button27 = value; } }
+        internal virtual Label Label56 { [CompilerGenerated] get { return _Label56; } [CompilerGenerated] set { _Label56 = value; } }
+        internal virtual Label Label59 { [CompilerGenerated] get { return _Label59; } [CompilerGenerated] set { _Label59 = value; } }
+        internal virtual Label Label58 { [CompilerGenerated] get { return _Label58; } [CompilerGenerated] set { _Label58 = value; } }
+        internal virtual Label Label57 { [CompilerGenerated] get { return _Label57; } [CompilerGenerated] set { _Label57 = value; } }
+        internal virtual CheckBox CheckBox14 { [CompilerGenerated] get { return _CheckBox14; } [CompilerGenerated] set { _CheckBox14 = value; } }
+        internal virtual CheckBox CheckBox13 { [CompilerGenerated] get { return _CheckBox13; } [CompilerGenerated] set { _CheckBox13 = value; } }
+        internal virtual CheckBox CheckBox12 { [CompilerGenerated] get { return _CheckBox12; } [CompilerGenerated] set { _CheckBox12 = value; } }
+        internal virtual CheckBox CheckBox11 { [CompilerGenerated] get { return _CheckBox11; } [CompilerGenerated] set { _CheckBox11 = value; } }
+        internal virtual CheckBox CheckBox10 { [CompilerGenerated] get { return _CheckBox10; } [CompilerGenerated] set { _CheckBox10 = value; } }
+        internal virtual CheckBox CheckBox9 { [CompilerGenerated] get { return _CheckBox9; } [CompilerGenerated] set { _CheckBox9 = value; } }
+        internal virtual CheckBox CheckBox8 { [CompilerGenerated] get { return _CheckBox8; } [CompilerGenerated] set { _CheckBox8 = value; } }
+        internal virtual CheckBox CheckBox15 { [CompilerGenerated] get { return _CheckBox15; } [CompilerGenerated] set { _CheckBox15 = value; } }
+        internal virtual GroupBox GroupBox22 { [CompilerGenerated] get { return _GroupBox22; } [CompilerGenerated] set { _GroupBox22 = value; } }
+        internal virtual TextBox TextBox27 { [CompilerGenerated] get { return _TextBox27; } [CompilerGenerated] set { _TextBox27 = value; } }
+        internal virtual TextBox TextBox26 { [CompilerGenerated] get { return _TextBox26; } [CompilerGenerated] set { _TextBox26 = value; } }
+        internal virtual Label Label61 { [CompilerGenerated] get { return _Label61; } [CompilerGenerated] set { _Label61 = value; } }
+        internal virtual Label Label60 { [CompilerGenerated] get { return _Label60; } [CompilerGenerated] set { _Label60 = value; } }
+        internal virtual CheckBox CheckBox17 { [CompilerGenerated] get { return _CheckBox17; } [CompilerGenerated] set { _CheckBox17 = value; } }
+        internal virtual CheckBox CheckBox16 { [CompilerGenerated] get { return _CheckBox16; } [CompilerGenerated] set { _CheckBox16 = value; } }
+        internal virtual Button Button28 { [CompilerGenerated] get { return _Button28; } [CompilerGenerated] set { _Button28 = value; } }
+        internal virtual GroupBox GroupBox23 { [CompilerGenerated] get { return _GroupBox23; } [CompilerGenerated] set { _GroupBox23 = value; } }
+        internal virtual Label Label62 { [CompilerGenerated] get { return _Label62; } [CompilerGenerated] set { _Label62 = value; } }
+        internal virtual GroupBox GroupBox24 { [CompilerGenerated] get { return _GroupBox24; } [CompilerGenerated] set { _GroupBox24 = value; } }
+        internal virtual CheckBox CheckBox18 { [CompilerGenerated] get { return _CheckBox18; } [CompilerGenerated] set { _CheckBox18 = value; } }
+        internal virtual System.Windows.Forms.Timer Timer1 { [CompilerGenerated] get { return _Timer1; } [CompilerGenerated] set { _Timer1 = value; } }
+        internal virtual Button Button30 { [CompilerGenerated] get { return _Button30; } [CompilerGenerated] set { _Button30 = value; } }
+        internal virtual Button Button31 { [CompilerGenerated] get { return _Button31; } [CompilerGenerated] set { _Button31 = value; } }
+        internal virtual Button Button33 { [CompilerGenerated] get { return _Button33; } [CompilerGenerated] set { _Button33 = value; } }
+        internal virtual Button Button34 { [CompilerGenerated] get { return _Button34; } [CompilerGenerated] set { _Button34 = value; } }
+        internal virtual TextBox TextBox28 { [CompilerGenerated] get { return _TextBox28; } [CompilerGenerated] set { _TextBox28 = value; } }
+        internal virtual Button Button37 { [CompilerGenerated] get { return _Button37; } [CompilerGenerated] set { _Button37 = value; } }
+        internal virtual Button Button39 { [CompilerGenerated] get { return _Button39; } [CompilerGenerated] set { _Button39 = value; } }
+        internal virtual Button Button40 { [CompilerGenerated] get { return _Button40; } [CompilerGenerated] set { _Button40 = value; } }
+        internal virtual Button Button41 { [CompilerGenerated] get { return _Button41; } [CompilerGenerated] set { _Button41 = value; } }
+        internal virtual Label Label63 { [CompilerGenerated] get { return _Label63; } [CompilerGenerated] set { _Label63 = value; } }
+        internal virtual TextBox TextBox32 { [CompilerGenerated] get { return _TextBox32; } [CompilerGenerated] set { _TextBox32 = value; } }
+        internal virtual TextBox TextBox31 { [CompilerGenerated] get { return _TextBox31; } [CompilerGenerated] set { _TextBox31 = value; } }
+        internal virtual TextBox TextBox29 { [CompilerGenerated] get { return _TextBox29; } [CompilerGenerated] set { _TextBox29 = value; } }
+        internal virtual Label Label66 { [CompilerGenerated] get { return _Label66; } [CompilerGenerated] set { _Label66 = value; } }
+        internal virtual TextBox TextBox30 { [CompilerGenerated] get { return _TextBox30; } [CompilerGenerated] set { _TextBox30 = value; } }
+        internal virtual Label Label65 { [CompilerGenerated] get { return _Label65; } [CompilerGenerated] set { _Label65 = value; } }
+        internal virtual Label Label26 { [CompilerGenerated] get { return _Label26; } [CompilerGenerated] set { _Label26 = value; } }
+        internal virtual Label Label64 { [CompilerGenerated] get { return _Label64; } [CompilerGenerated] set { _Label64 = value; } }
+        internal virtual CheckBox CheckBox19 { [CompilerGenerated] get { return _CheckBox19; } [CompilerGenerated] set { _CheckBox19 = value; } }
+        internal virtual CheckBox CheckBox28 { [CompilerGenerated] get { return _CheckBox28; } [CompilerGenerated] set { _CheckBox28 = value; } }
+        internal virtual CheckBox CheckBox27 { [CompilerGenerated] get { return _CheckBox27; } [CompilerGenerated] set { _CheckBox27 = value; } }
+        internal virtual CheckBox CheckBox26 { [CompilerGenerated] get { return _CheckBox26; } [CompilerGenerated] set { _CheckBox26 = value; } }
+        internal virtual CheckBox CheckBox25 { [CompilerGenerated] get { return _CheckBox25; } [CompilerGenerated] set { _CheckBox25 = value; } }
+        internal virtual CheckBox CheckBox24 { [CompilerGenerated] get { return _CheckBox24; } [CompilerGenerated] set { _CheckBox24 = value; } }
+        internal virtual CheckBox CheckBox23 { [CompilerGenerated] get { return _CheckBox23; } [CompilerGenerated] set { _CheckBox23 = value; } }
+        internal virtual CheckBox CheckBox22 { [CompilerGenerated] get { return _CheckBox22; } [CompilerGenerated] set { _CheckBox22 = value; } }
+        internal virtual CheckBox CheckBox21 { [CompilerGenerated] get { return _CheckBox21; } [CompilerGenerated] set { _CheckBox21 = value; } }
+        internal virtual CheckBox CheckBox20 { [CompilerGenerated] get { return _CheckBox20; } [CompilerGenerated] set { _CheckBox20 = value; } }
+        internal virtual CheckBox CheckBox29 { [CompilerGenerated] get { return _CheckBox29; } [CompilerGenerated] set { _CheckBox29 = value; } }
+        internal virtual NumericUpDown NumericUpDown12 { [CompilerGenerated] get { return _NumericUpDown12; } [CompilerGenerated] set { _NumericUpDown12 = value; } }
+        internal virtual CheckBox CheckBox30 { [CompilerGenerated] get { return _CheckBox30; } [CompilerGenerated] set { _CheckBox30 = value; } }
+        internal virtual Button Button42 { [CompilerGenerated] get { return _Button42; } [CompilerGenerated] set { _Button42 = value; } }
+        internal virtual GroupBox GroupBox25 { [CompilerGenerated] get { return _GroupBox25; } [CompilerGenerated] set { _GroupBox25 = value; } }
+        internal virtual Label Label72 { [CompilerGenerated] get { return _Label72; } [CompilerGenerated] set { _Label72 = value; } }
+        internal virtual Label Label71 { [CompilerGenerated] get { return _Label71; } [CompilerGenerated] set { _Label71 = value; } }
+        internal virtual Label Label70 { [CompilerGenerated] get { return _Label70; } [CompilerGenerated] set { _Label70 = value; } }
+        internal virtual Label Label69 { [CompilerGenerated] get { return _Label69; } [CompilerGenerated] set { _Label69 = value; } }
+        internal virtual ComboBox ComboBox3 { [CompilerGenerated] get { return _ComboBox3; } [CompilerGenerated] set { _ComboBox3 = value; } }
+        internal virtual Label Label73 { [CompilerGenerated] get { return _Label73; } [CompilerGenerated] set { _Label73 = value; } }
+        internal virtual Button Button44 { [CompilerGenerated] get { return _Button44; } [CompilerGenerated] set { _Button44 = value; } }
+        internal virtual CheckBox CheckBox31 { [CompilerGenerated] get { return _CheckBox31; } [CompilerGenerated] set { _CheckBox31 = value; } }
+        internal virtual CheckBox CheckBox32 { [CompilerGenerated] get { return _CheckBox32; } [CompilerGenerated] set { _CheckBox32 = value; } }
+        internal virtual ListBox ListBox5 { [CompilerGenerated] get { return _ListBox5; } [CompilerGenerated] set { _ListBox5 = value; } }
+        internal virtual ListBox ListBox4 { [CompilerGenerated] get { return _ListBox4; } [CompilerGenerated] set { _ListBox4 = value; } }
+        internal virtual ToolStripStatusLabel ToolStripStatusLabel2 { [CompilerGenerated] get { return _ToolStripStatusLabel2; } [CompilerGenerated] set { _ToolStripStatusLabel2 = value; } }
+        internal virtual Label Label27 { [CompilerGenerated] get { return _Label27; } [CompilerGenerated] set { _Label27 = value; } }
+        internal virtual Label Label68 { [CompilerGenerated] get { return _Label68; } [CompilerGenerated] set { _Label68 = value; } }
+        internal virtual Label Label74 { [CompilerGenerated] get { return _Label74; } [CompilerGenerated] set { _Label74 = value; } }
+        internal virtual RadioButton RadioButton3 { [CompilerGenerated] get { return _RadioButton3; } [CompilerGenerated] set { _RadioButton3 = value; } }
+        internal virtual Button Button45 { [CompilerGenerated] get { return _Button45; } [CompilerGenerated] set { _Button45 = value; } }
+        internal virtual Label Label75 { [CompilerGenerated] get { return _Label75; } [CompilerGenerated] set { _Label75 = value; } }
+        internal virtual PictureBox PictureBox1 { [CompilerGenerated] get { return _PictureBox1; } [CompilerGenerated] set { _PictureBox1 = value; } }
+        internal virtual Label Label76 { [CompilerGenerated] get { return _Label76; } [CompilerGenerated] set { _Label76 = value; } }
+        internal virtual Label Label77 { [CompilerGenerated] get { return _Label77; } [CompilerGenerated] set { _Label77 = value; } }
+        internal virtual Label Label78 { [CompilerGenerated] get { return _Label78; } [CompilerGenerated] set { _Label78 = value; } }
+        internal virtual ContextMenuStrip ContextMenuStrip1 { [CompilerGenerated] get { return _ContextMenuStrip1; } [CompilerGenerated] set { _ContextMenuStrip1 = value; } }
+        internal virtual ToolStripMenuItem 关闭后台office进程ToolStripMenuItem { [CompilerGenerated] get { return _关闭后台office进程ToolStripMenuItem; } [CompilerGenerated] set { _关闭后台office进程ToolStripMenuItem = value; } }
+        internal virtual Button Button14 { [CompilerGenerated] get { return _Button14; } [CompilerGenerated] set { _Button14 = value; } }
+        internal virtual Button Button46 { [CompilerGenerated] get { return _Button46; } [CompilerGenerated] set { _Button46 = value; } }
+        internal virtual GroupBox GroupBox1 { [CompilerGenerated] get { return _GroupBox1; } [CompilerGenerated] set { _GroupBox1 = value; } }
+        internal virtual PictureBox PictureBox3 { [CompilerGenerated] get { return _PictureBox3; } [CompilerGenerated] set { _PictureBox3 = value; } }
+        internal virtual GroupBox GroupBox26 { [CompilerGenerated] get { return _GroupBox26; } [CompilerGenerated] set { _GroupBox26 = value; } }
+        internal virtual Button Button36 { [CompilerGenerated] get { return _Button36; } [CompilerGenerated] set { _Button36 = value; } }
+        internal virtual ToolStripMenuItem 移除所选文件ToolStripMenuItem { [CompilerGenerated] get { return _移除所选文件ToolStripMenuItem; } [CompilerGenerated] set { _移除所选文件ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 上移ToolStripMenuItem { [CompilerGenerated] get { return _上移ToolStripMenuItem; } [CompilerGenerated] set { _上移ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 下移ToolStripMenuItem { [CompilerGenerated] get { return _下移ToolStripMenuItem; } [CompilerGenerated] set { _下移ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 打开所选文件ToolStripMenuItem { [CompilerGenerated] get { return _打开所选文件ToolStripMenuItem; } [CompilerGenerated] set { _打开所选文件ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 复制所选文件名ToolStripMenuItem { [CompilerGenerated] get { return _复制所选文件名ToolStripMenuItem; } [CompilerGenerated] set { _复制所选文件名ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 打开所选文件所在文件夹ToolStripMenuItem { [CompilerGenerated] get { return _打开所选文件所在文件夹ToolStripMenuItem; } [CompilerGenerated] set { _打开所选文件所在文件夹ToolStripMenuItem = value; } }
+        internal virtual Button ButtonMore { [CompilerGenerated] get { return _ButtonMore; } [CompilerGenerated] set { _ButtonMore = value; } }
+        internal virtual Button ButtonDown { [CompilerGenerated] get { return _ButtonDown; } [CompilerGenerated] set { _ButtonDown = value; } }
+        internal virtual Button ButtonUp { [CompilerGenerated] get { return _ButtonUp; } [CompilerGenerated] set { _ButtonUp = value; } }
+        internal virtual GroupBox GroupBoxHide { [CompilerGenerated] get { return _GroupBoxHide; } [CompilerGenerated] set { _GroupBoxHide = value; } }
+        internal virtual ToolStripSeparator ToolStripMenuItem1 { [CompilerGenerated] get { return _ToolStripMenuItem1; } [CompilerGenerated] set { _ToolStripMenuItem1 = value; } }
+        internal virtual ToolStripMenuItem 清空ToolStripMenuItem { [CompilerGenerated] get { return _清空ToolStripMenuItem; } [CompilerGenerated] set { _清空ToolStripMenuItem = value; } }
+        internal virtual ToolStripSeparator ToolStripMenuItem2 { [CompilerGenerated] get { return _ToolStripMenuItem2; } [CompilerGenerated] set { _ToolStripMenuItem2 = value; } }
+        internal virtual Label Label17 { [CompilerGenerated] get { return _Label17; } [CompilerGenerated] set { _Label17 = value; } }
+        internal virtual Label Label1 { [CompilerGenerated] get { return _Label1; } [CompilerGenerated] set { _Label1 = value; } }
+        internal virtual ToolStripMenuItem 拖入文件夹包含子文件夹ToolStripMenuItem { [CompilerGenerated] get { return _拖入文件夹包含子文件夹ToolStripMenuItem; } [CompilerGenerated] set { _拖入文件夹包含子文件夹ToolStripMenuItem = value; } }
+        internal virtual ToolStripSeparator ToolStripMenuItem3 { [CompilerGenerated] get { return _ToolStripMenuItem3; } [CompilerGenerated] set { _ToolStripMenuItem3 = value; } }
+        internal virtual ToolStripMenuItem 功能选择ToolStripMenuItem { [CompilerGenerated] get { return _功能选择ToolStripMenuItem; } [CompilerGenerated] set { _功能选择ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 批量处理页码ToolStripMenuItem { [CompilerGenerated] get { return _批量处理页码ToolStripMenuItem; } [CompilerGenerated] set { _批量处理页码ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 页眉页脚ToolStripMenuItem { [CompilerGenerated] get { return _页眉页脚ToolStripMenuItem; } [CompilerGenerated] set { _页眉页脚ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 格式转换ToolStripMenuItem { [CompilerGenerated] get { return _格式转换ToolStripMenuItem; } [CompilerGenerated] set { _格式转换ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 修改文件名ToolStripMenuItem { [CompilerGenerated] get { return _修改文件名ToolStripMenuItem; } [CompilerGenerated] set { _修改文件名ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 创建目录ToolStripMenuItem { [CompilerGenerated] get { return _创建目录ToolStripMenuItem; } [CompilerGenerated] set { _创建目录ToolStripMenuItem = value; } }
+        internal virtual System.Windows.Forms.Timer TimerUp { [CompilerGenerated] get { return _TimerUp; } [CompilerGenerated] set { _TimerUp = value; } }
+        internal virtual System.Windows.Forms.Timer TimerDown { [CompilerGenerated] get { return _TimerDown; } [CompilerGenerated] set { _TimerDown = value; } }
+        internal virtual Button ButtonDelete { [CompilerGenerated] get { return _ButtonDelete; } [CompilerGenerated] set { _ButtonDelete = value; } }
+        internal virtual CheckBox CheckBox34 { [CompilerGenerated] get { return _CheckBox34; } [CompilerGenerated] set { _CheckBox34 = value; } }
+        internal virtual CheckBox CheckBox33 { [CompilerGenerated] get { return _CheckBox33; } [CompilerGenerated] set { _CheckBox33 = value; } }
+        internal virtual Label Label18 { [CompilerGenerated] get { return _Label18; } [CompilerGenerated] set { _Label18 = value; } }
+        internal virtual ComboBox ComboBox4 { [CompilerGenerated] get { return _ComboBox4; } [CompilerGenerated] set { _ComboBox4 = value; } }
+        internal virtual CheckBox CheckBox_clearline { [CompilerGenerated] get { return _CheckBox_clearline; } [CompilerGenerated] set { _CheckBox_clearline = value; } }
+        internal virtual Label Label19 { [CompilerGenerated] get { return _Label19; } [CompilerGenerated] set { _Label19 = value; } }
+        internal virtual ComboBox ComboBox5 { [CompilerGenerated] get { return _ComboBox5; } [CompilerGenerated] set { _ComboBox5 = value; } }
+        internal virtual DataGridView DataGridView1 { [CompilerGenerated] get { return _DataGridView1; } [CompilerGenerated] set { _DataGridView1 = value; } }
+        internal virtual Button Button2 { [CompilerGenerated] get { return _Button2; } [CompilerGenerated] set { _Button2 = value; } }
+        internal virtual ToolStripMenuItem 文件属性ToolStripMenuItem { [CompilerGenerated] get { return _文件属性ToolStripMenuItem; } [CompilerGenerated] set { _文件属性ToolStripMenuItem = value; } }
+        internal virtual DataGridView DataGridView2 { [CompilerGenerated] get { return _DataGridView2; } [CompilerGenerated] set { _DataGridView2 = value; } }
+        internal virtual DataGridViewTextBoxColumn Column1 { [CompilerGenerated] get { return _Column1; } [CompilerGenerated] set { _Column1 = value; } }
+        internal virtual DataGridViewTextBoxColumn Colpath { [CompilerGenerated] get { return _Colpath; } [CompilerGenerated] set { _Colpath = value; } }
+        internal virtual DataGridViewTextBoxColumn Colname { [CompilerGenerated] get { return _Colname; } [CompilerGenerated] set { _Colname = value; } }
+        internal virtual DataGridViewTextBoxColumn colstate { [CompilerGenerated] get { return _colstate; } [CompilerGenerated] set { _colstate = value; } }
+        internal virtual DataGridViewTextBoxColumn cololdpage { [CompilerGenerated] get { return _cololdpage; } [CompilerGenerated] set { _cololdpage = value; } }
+        internal virtual DataGridViewTextBoxColumn colnewpage { [CompilerGenerated] get { return _colnewpage; } [CompilerGenerated] set { _colnewpage = value; } }
+        internal virtual ComboBox ComboBox1 { [CompilerGenerated] get { return _ComboBox1; } [CompilerGenerated] set { _ComboBox1 = value; } }
+        internal virtual Label Label24 { [CompilerGenerated] get { return _Label24; } [CompilerGenerated] set { _Label24 = value; } }
+        internal virtual CheckBox CheckBupdate { [CompilerGenerated] get { return _CheckBupdate; } [CompilerGenerated] set { _CheckBupdate = value; } }
+        internal virtual Label Label25 { [CompilerGenerated] get { return _Label25; } [CompilerGenerated] set { _Label25 = value; } }
+        internal virtual NumericUpDown NumericUpDown13 { [CompilerGenerated] get { return _NumericUpDown13; } [CompilerGenerated] set { _NumericUpDown13 = value; } }
+        internal virtual Button ButtonWWW { [CompilerGenerated] get { return _ButtonWWW; } [CompilerGenerated] set { _ButtonWWW = value; } }
+        internal virtual ToolStripSeparator ToolStripMenuItem4 { [CompilerGenerated] get { return _ToolStripMenuItem4; } [CompilerGenerated] set { _ToolStripMenuItem4 = value; } }
+        internal virtual ToolStripMenuItem 访问官网wwwtorsariacomToolStripMenuItem { [CompilerGenerated] get { return _访问官网wwwtorsariacomToolStripMenuItem; } [CompilerGenerated] set { _访问官网wwwtorsariacomToolStripMenuItem = value; } }
+        #endregion
+
+        private void Form2_Load(object sender, EventArgs e)
+        {
+            Label23.Visible = !rflag;
+            ShowPanel(GroupBox7, 批量处理页码ToolStripMenuItem);
+            Form2_Resize(sender, e);
+        }
+
+        // The drop hint stays centred over the list.
+        private void Form2_Resize(object sender, EventArgs e)
+        {
+            Label27.Left = DataGridView1.Left + (DataGridView1.Width - Label27.Width) / 2;
+            Label27.Top = DataGridView1.Top + (DataGridView1.Height - Label27.Height) / 2;
+        }
+
+        // The drop hint shows only while the list is empty.
+        private void Form2_Activated(object sender, EventArgs e)
+        {
+            Label27.Visible = DataGridView1.Rows.Count == 0;
+        }
+
+        private void Form2_MouseHover(object sender, EventArgs e)
+        {
+            if (DataGridView1.Rows.Count == 0)
+            {
+                ToolStripStatusLabel1.Text = Label27.Text;
+            }
+        }
+
+        // One function panel at a time: the chosen one in front, its menu item checked.
+        private void ShowPanel(GroupBox panel, ToolStripMenuItem item)
+        {
+            foreach (GroupBox g in new GroupBox[] { GroupBox7, GroupBox16, GroupBox10, GroupBox8, GroupBox25, GroupBoxAttribute })
+            {
+                g.Visible = g == panel;
+            }
+            foreach (ToolStripMenuItem m in 功能选择ToolStripMenuItem.DropDownItems)
+            {
+                m.Checked = m == item;
+            }
+            panel.BringToFront();
+        }
 
         /// <summary>
         /// The "A" entry point with ExactSpelling binds to the ANSI export by that exact name, so
