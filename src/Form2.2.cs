@@ -18,6 +18,8 @@ namespace wordAID
             Resize += Form2_Resize;
             Activated += Form2_Activated;
             MouseHover += Form2_MouseHover;
+            DragEnter += DataGridView1_DragEnter;
+            DragDrop += DataGridView1_DragDrop;
             udiskflag = true;
             // Each per-file buffer holds 400 * 100 + 1 = 40001 slots, so indexes 0 through 40000
             // are valid; a larger batch would throw IndexOutOfRangeException.

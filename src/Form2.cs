@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
 using System.IO.Ports;
 using System.Management;
 using System.Runtime.CompilerServices;
@@ -724,7 +726,25 @@ namespace wordAID
 
         #region Controls
         internal virtual ListBox ListBox1 { [CompilerGenerated] get { return _ListBox1; } [CompilerGenerated] set { _ListBox1 = value; } }
-        internal virtual Button ButtonClear { [CompilerGenerated] get { return _ButtonClear; } [CompilerGenerated] set { _ButtonClear = value; } }
+        internal virtual Button ButtonClear
+        {
+            [CompilerGenerated]
+            get { return _ButtonClear; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ButtonClear_Click;
+                if (_ButtonClear != null)
+                {
+                    _ButtonClear.Click -= handler0;
+                }
+                _ButtonClear = value;
+                if (_ButtonClear != null)
+                {
+                    _ButtonClear.Click += handler0;
+                }
+            }
+        }
         internal virtual FolderBrowserDialog FolderBrowserDialog1 { [CompilerGenerated] get { return _FolderBrowserDialog1; } [CompilerGenerated] set { _FolderBrowserDialog1 = value; } }
         internal virtual OpenFileDialog OpenFileDialog1 { [CompilerGenerated] get { return _OpenFileDialog1; } [CompilerGenerated] set { _OpenFileDialog1 = value; } }
         internal virtual OpenFileDialog OpenFileDialog2 { [CompilerGenerated] get { return _OpenFileDialog2; } [CompilerGenerated] set { _OpenFileDialog2 = value; } }
@@ -947,7 +967,28 @@ namespace wordAID
         internal virtual ListBox ListBox5 { [CompilerGenerated] get { return _ListBox5; } [CompilerGenerated] set { _ListBox5 = value; } }
         internal virtual ListBox ListBox4 { [CompilerGenerated] get { return _ListBox4; } [CompilerGenerated] set { _ListBox4 = value; } }
         internal virtual ToolStripStatusLabel ToolStripStatusLabel2 { [CompilerGenerated] get { return _ToolStripStatusLabel2; } [CompilerGenerated] set { _ToolStripStatusLabel2 = value; } }
-        internal virtual Label Label27 { [CompilerGenerated] get { return _Label27; } [CompilerGenerated] set { _Label27 = value; } }
+        internal virtual Label Label27
+        {
+            [CompilerGenerated]
+            get { return _Label27; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DragEventHandler handler0 = DataGridView1_DragEnter;
+                DragEventHandler handler1 = DataGridView1_DragDrop;
+                if (_Label27 != null)
+                {
+                    _Label27.DragEnter -= handler0;
+                    _Label27.DragDrop -= handler1;
+                }
+                _Label27 = value;
+                if (_Label27 != null)
+                {
+                    _Label27.DragEnter += handler0;
+                    _Label27.DragDrop += handler1;
+                }
+            }
+        }
         internal virtual Label Label68 { [CompilerGenerated] get { return _Label68; } [CompilerGenerated] set { _Label68 = value; } }
         internal virtual Label Label74 { [CompilerGenerated] get { return _Label74; } [CompilerGenerated] set { _Label74 = value; } }
         internal virtual RadioButton RadioButton3 { [CompilerGenerated] get { return _RadioButton3; } [CompilerGenerated] set { _RadioButton3 = value; } }
@@ -958,36 +999,306 @@ namespace wordAID
         internal virtual Label Label77 { [CompilerGenerated] get { return _Label77; } [CompilerGenerated] set { _Label77 = value; } }
         internal virtual Label Label78 { [CompilerGenerated] get { return _Label78; } [CompilerGenerated] set { _Label78 = value; } }
         internal virtual ContextMenuStrip ContextMenuStrip1 { [CompilerGenerated] get { return _ContextMenuStrip1; } [CompilerGenerated] set { _ContextMenuStrip1 = value; } }
-        internal virtual ToolStripMenuItem 关闭后台office进程ToolStripMenuItem { [CompilerGenerated] get { return _关闭后台office进程ToolStripMenuItem; } [CompilerGenerated] set { _关闭后台office进程ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 关闭后台office进程ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _关闭后台office进程ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 关闭后台office进程ToolStripMenuItem_Click;
+                if (_关闭后台office进程ToolStripMenuItem != null)
+                {
+                    _关闭后台office进程ToolStripMenuItem.Click -= handler0;
+                }
+                _关闭后台office进程ToolStripMenuItem = value;
+                if (_关闭后台office进程ToolStripMenuItem != null)
+                {
+                    _关闭后台office进程ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
         internal virtual Button Button14 { [CompilerGenerated] get { return _Button14; } [CompilerGenerated] set { _Button14 = value; } }
         internal virtual Button Button46 { [CompilerGenerated] get { return _Button46; } [CompilerGenerated] set { _Button46 = value; } }
         internal virtual GroupBox GroupBox1 { [CompilerGenerated] get { return _GroupBox1; } [CompilerGenerated] set { _GroupBox1 = value; } }
         internal virtual PictureBox PictureBox3 { [CompilerGenerated] get { return _PictureBox3; } [CompilerGenerated] set { _PictureBox3 = value; } }
         internal virtual GroupBox GroupBox26 { [CompilerGenerated] get { return _GroupBox26; } [CompilerGenerated] set { _GroupBox26 = value; } }
         internal virtual Button Button36 { [CompilerGenerated] get { return _Button36; } [CompilerGenerated] set { _Button36 = value; } }
-        internal virtual ToolStripMenuItem 移除所选文件ToolStripMenuItem { [CompilerGenerated] get { return _移除所选文件ToolStripMenuItem; } [CompilerGenerated] set { _移除所选文件ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 上移ToolStripMenuItem { [CompilerGenerated] get { return _上移ToolStripMenuItem; } [CompilerGenerated] set { _上移ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 下移ToolStripMenuItem { [CompilerGenerated] get { return _下移ToolStripMenuItem; } [CompilerGenerated] set { _下移ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 打开所选文件ToolStripMenuItem { [CompilerGenerated] get { return _打开所选文件ToolStripMenuItem; } [CompilerGenerated] set { _打开所选文件ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 复制所选文件名ToolStripMenuItem { [CompilerGenerated] get { return _复制所选文件名ToolStripMenuItem; } [CompilerGenerated] set { _复制所选文件名ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 打开所选文件所在文件夹ToolStripMenuItem { [CompilerGenerated] get { return _打开所选文件所在文件夹ToolStripMenuItem; } [CompilerGenerated] set { _打开所选文件所在文件夹ToolStripMenuItem = value; } }
-        internal virtual Button ButtonMore { [CompilerGenerated] get { return _ButtonMore; } [CompilerGenerated] set { _ButtonMore = value; } }
+        internal virtual ToolStripMenuItem 移除所选文件ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _移除所选文件ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 移除所选文件ToolStripMenuItem_Click;
+                if (_移除所选文件ToolStripMenuItem != null)
+                {
+                    _移除所选文件ToolStripMenuItem.Click -= handler0;
+                }
+                _移除所选文件ToolStripMenuItem = value;
+                if (_移除所选文件ToolStripMenuItem != null)
+                {
+                    _移除所选文件ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 上移ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _上移ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 上移ToolStripMenuItem_Click;
+                if (_上移ToolStripMenuItem != null)
+                {
+                    _上移ToolStripMenuItem.Click -= handler0;
+                }
+                _上移ToolStripMenuItem = value;
+                if (_上移ToolStripMenuItem != null)
+                {
+                    _上移ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 下移ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _下移ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 下移ToolStripMenuItem_Click;
+                if (_下移ToolStripMenuItem != null)
+                {
+                    _下移ToolStripMenuItem.Click -= handler0;
+                }
+                _下移ToolStripMenuItem = value;
+                if (_下移ToolStripMenuItem != null)
+                {
+                    _下移ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 打开所选文件ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _打开所选文件ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 打开所选文件ToolStripMenuItem_Click;
+                if (_打开所选文件ToolStripMenuItem != null)
+                {
+                    _打开所选文件ToolStripMenuItem.Click -= handler0;
+                }
+                _打开所选文件ToolStripMenuItem = value;
+                if (_打开所选文件ToolStripMenuItem != null)
+                {
+                    _打开所选文件ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 复制所选文件名ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _复制所选文件名ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 复制所选文件名ToolStripMenuItem_Click;
+                if (_复制所选文件名ToolStripMenuItem != null)
+                {
+                    _复制所选文件名ToolStripMenuItem.Click -= handler0;
+                }
+                _复制所选文件名ToolStripMenuItem = value;
+                if (_复制所选文件名ToolStripMenuItem != null)
+                {
+                    _复制所选文件名ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 打开所选文件所在文件夹ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _打开所选文件所在文件夹ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 打开所选文件所在文件夹ToolStripMenuItem_Click;
+                if (_打开所选文件所在文件夹ToolStripMenuItem != null)
+                {
+                    _打开所选文件所在文件夹ToolStripMenuItem.Click -= handler0;
+                }
+                _打开所选文件所在文件夹ToolStripMenuItem = value;
+                if (_打开所选文件所在文件夹ToolStripMenuItem != null)
+                {
+                    _打开所选文件所在文件夹ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual Button ButtonMore
+        {
+            [CompilerGenerated]
+            get { return _ButtonMore; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ButtonMore_Click;
+                if (_ButtonMore != null)
+                {
+                    _ButtonMore.Click -= handler0;
+                }
+                _ButtonMore = value;
+                if (_ButtonMore != null)
+                {
+                    _ButtonMore.Click += handler0;
+                }
+            }
+        }
         internal virtual Button ButtonDown { [CompilerGenerated] get { return _ButtonDown; } [CompilerGenerated] set { _ButtonDown = value; } }
         internal virtual Button ButtonUp { [CompilerGenerated] get { return _ButtonUp; } [CompilerGenerated] set { _ButtonUp = value; } }
         internal virtual GroupBox GroupBoxHide { [CompilerGenerated] get { return _GroupBoxHide; } [CompilerGenerated] set { _GroupBoxHide = value; } }
         internal virtual ToolStripSeparator ToolStripMenuItem1 { [CompilerGenerated] get { return _ToolStripMenuItem1; } [CompilerGenerated] set { _ToolStripMenuItem1 = value; } }
-        internal virtual ToolStripMenuItem 清空ToolStripMenuItem { [CompilerGenerated] get { return _清空ToolStripMenuItem; } [CompilerGenerated] set { _清空ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 清空ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _清空ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ButtonClear_Click;
+                if (_清空ToolStripMenuItem != null)
+                {
+                    _清空ToolStripMenuItem.Click -= handler0;
+                }
+                _清空ToolStripMenuItem = value;
+                if (_清空ToolStripMenuItem != null)
+                {
+                    _清空ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
         internal virtual ToolStripSeparator ToolStripMenuItem2 { [CompilerGenerated] get { return _ToolStripMenuItem2; } [CompilerGenerated] set { _ToolStripMenuItem2 = value; } }
         internal virtual Label Label17 { [CompilerGenerated] get { return _Label17; } [CompilerGenerated] set { _Label17 = value; } }
         internal virtual Label Label1 { [CompilerGenerated] get { return _Label1; } [CompilerGenerated] set { _Label1 = value; } }
-        internal virtual ToolStripMenuItem 拖入文件夹包含子文件夹ToolStripMenuItem { [CompilerGenerated] get { return _拖入文件夹包含子文件夹ToolStripMenuItem; } [CompilerGenerated] set { _拖入文件夹包含子文件夹ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 拖入文件夹包含子文件夹ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _拖入文件夹包含子文件夹ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 拖入文件夹包含子文件夹ToolStripMenuItem_Click;
+                if (_拖入文件夹包含子文件夹ToolStripMenuItem != null)
+                {
+                    _拖入文件夹包含子文件夹ToolStripMenuItem.Click -= handler0;
+                }
+                _拖入文件夹包含子文件夹ToolStripMenuItem = value;
+                if (_拖入文件夹包含子文件夹ToolStripMenuItem != null)
+                {
+                    _拖入文件夹包含子文件夹ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
         internal virtual ToolStripSeparator ToolStripMenuItem3 { [CompilerGenerated] get { return _ToolStripMenuItem3; } [CompilerGenerated] set { _ToolStripMenuItem3 = value; } }
         internal virtual ToolStripMenuItem 功能选择ToolStripMenuItem { [CompilerGenerated] get { return _功能选择ToolStripMenuItem; } [CompilerGenerated] set { _功能选择ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 批量处理页码ToolStripMenuItem { [CompilerGenerated] get { return _批量处理页码ToolStripMenuItem; } [CompilerGenerated] set { _批量处理页码ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 页眉页脚ToolStripMenuItem { [CompilerGenerated] get { return _页眉页脚ToolStripMenuItem; } [CompilerGenerated] set { _页眉页脚ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 格式转换ToolStripMenuItem { [CompilerGenerated] get { return _格式转换ToolStripMenuItem; } [CompilerGenerated] set { _格式转换ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 修改文件名ToolStripMenuItem { [CompilerGenerated] get { return _修改文件名ToolStripMenuItem; } [CompilerGenerated] set { _修改文件名ToolStripMenuItem = value; } }
-        internal virtual ToolStripMenuItem 创建目录ToolStripMenuItem { [CompilerGenerated] get { return _创建目录ToolStripMenuItem; } [CompilerGenerated] set { _创建目录ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 批量处理页码ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _批量处理页码ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 功能选择_Click;
+                if (_批量处理页码ToolStripMenuItem != null)
+                {
+                    _批量处理页码ToolStripMenuItem.Click -= handler0;
+                }
+                _批量处理页码ToolStripMenuItem = value;
+                if (_批量处理页码ToolStripMenuItem != null)
+                {
+                    _批量处理页码ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 页眉页脚ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _页眉页脚ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 功能选择_Click;
+                if (_页眉页脚ToolStripMenuItem != null)
+                {
+                    _页眉页脚ToolStripMenuItem.Click -= handler0;
+                }
+                _页眉页脚ToolStripMenuItem = value;
+                if (_页眉页脚ToolStripMenuItem != null)
+                {
+                    _页眉页脚ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 格式转换ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _格式转换ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 功能选择_Click;
+                if (_格式转换ToolStripMenuItem != null)
+                {
+                    _格式转换ToolStripMenuItem.Click -= handler0;
+                }
+                _格式转换ToolStripMenuItem = value;
+                if (_格式转换ToolStripMenuItem != null)
+                {
+                    _格式转换ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 修改文件名ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _修改文件名ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 功能选择_Click;
+                if (_修改文件名ToolStripMenuItem != null)
+                {
+                    _修改文件名ToolStripMenuItem.Click -= handler0;
+                }
+                _修改文件名ToolStripMenuItem = value;
+                if (_修改文件名ToolStripMenuItem != null)
+                {
+                    _修改文件名ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripMenuItem 创建目录ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _创建目录ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 功能选择_Click;
+                if (_创建目录ToolStripMenuItem != null)
+                {
+                    _创建目录ToolStripMenuItem.Click -= handler0;
+                }
+                _创建目录ToolStripMenuItem = value;
+                if (_创建目录ToolStripMenuItem != null)
+                {
+                    _创建目录ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
         internal virtual System.Windows.Forms.Timer TimerUp { [CompilerGenerated] get { return _TimerUp; } [CompilerGenerated] set { _TimerUp = value; } }
         internal virtual System.Windows.Forms.Timer TimerDown { [CompilerGenerated] get { return _TimerDown; } [CompilerGenerated] set { _TimerDown = value; } }
         internal virtual Button ButtonDelete { [CompilerGenerated] get { return _ButtonDelete; } [CompilerGenerated] set { _ButtonDelete = value; } }
@@ -998,9 +1309,48 @@ namespace wordAID
         internal virtual CheckBox CheckBox_clearline { [CompilerGenerated] get { return _CheckBox_clearline; } [CompilerGenerated] set { _CheckBox_clearline = value; } }
         internal virtual Label Label19 { [CompilerGenerated] get { return _Label19; } [CompilerGenerated] set { _Label19 = value; } }
         internal virtual ComboBox ComboBox5 { [CompilerGenerated] get { return _ComboBox5; } [CompilerGenerated] set { _ComboBox5 = value; } }
-        internal virtual DataGridView DataGridView1 { [CompilerGenerated] get { return _DataGridView1; } [CompilerGenerated] set { _DataGridView1 = value; } }
+        internal virtual DataGridView DataGridView1
+        {
+            [CompilerGenerated]
+            get { return _DataGridView1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                DragEventHandler handler0 = DataGridView1_DragEnter;
+                DragEventHandler handler1 = DataGridView1_DragDrop;
+                if (_DataGridView1 != null)
+                {
+                    _DataGridView1.DragEnter -= handler0;
+                    _DataGridView1.DragDrop -= handler1;
+                }
+                _DataGridView1 = value;
+                if (_DataGridView1 != null)
+                {
+                    _DataGridView1.DragEnter += handler0;
+                    _DataGridView1.DragDrop += handler1;
+                }
+            }
+        }
         internal virtual Button Button2 { [CompilerGenerated] get { return _Button2; } [CompilerGenerated] set { _Button2 = value; } }
-        internal virtual ToolStripMenuItem 文件属性ToolStripMenuItem { [CompilerGenerated] get { return _文件属性ToolStripMenuItem; } [CompilerGenerated] set { _文件属性ToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 文件属性ToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _文件属性ToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 功能选择_Click;
+                if (_文件属性ToolStripMenuItem != null)
+                {
+                    _文件属性ToolStripMenuItem.Click -= handler0;
+                }
+                _文件属性ToolStripMenuItem = value;
+                if (_文件属性ToolStripMenuItem != null)
+                {
+                    _文件属性ToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
         internal virtual DataGridView DataGridView2 { [CompilerGenerated] get { return _DataGridView2; } [CompilerGenerated] set { _DataGridView2 = value; } }
         internal virtual DataGridViewTextBoxColumn Column1 { [CompilerGenerated] get { return _Column1; } [CompilerGenerated] set { _Column1 = value; } }
         internal virtual DataGridViewTextBoxColumn Colpath { [CompilerGenerated] get { return _Colpath; } [CompilerGenerated] set { _Colpath = value; } }
@@ -1015,13 +1365,31 @@ namespace wordAID
         internal virtual NumericUpDown NumericUpDown13 { [CompilerGenerated] get { return _NumericUpDown13; } [CompilerGenerated] set { _NumericUpDown13 = value; } }
         internal virtual Button ButtonWWW { [CompilerGenerated] get { return _ButtonWWW; } [CompilerGenerated] set { _ButtonWWW = value; } }
         internal virtual ToolStripSeparator ToolStripMenuItem4 { [CompilerGenerated] get { return _ToolStripMenuItem4; } [CompilerGenerated] set { _ToolStripMenuItem4 = value; } }
-        internal virtual ToolStripMenuItem 访问官网wwwtorsariacomToolStripMenuItem { [CompilerGenerated] get { return _访问官网wwwtorsariacomToolStripMenuItem; } [CompilerGenerated] set { _访问官网wwwtorsariacomToolStripMenuItem = value; } }
+        internal virtual ToolStripMenuItem 访问官网wwwtorsariacomToolStripMenuItem
+        {
+            [CompilerGenerated]
+            get { return _访问官网wwwtorsariacomToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = 访问官网wwwtorsariacomToolStripMenuItem_Click;
+                if (_访问官网wwwtorsariacomToolStripMenuItem != null)
+                {
+                    _访问官网wwwtorsariacomToolStripMenuItem.Click -= handler0;
+                }
+                _访问官网wwwtorsariacomToolStripMenuItem = value;
+                if (_访问官网wwwtorsariacomToolStripMenuItem != null)
+                {
+                    _访问官网wwwtorsariacomToolStripMenuItem.Click += handler0;
+                }
+            }
+        }
         #endregion
 
         private void Form2_Load(object sender, EventArgs e)
         {
             Label23.Visible = !rflag;
-            ShowPanel(GroupBox7, 批量处理页码ToolStripMenuItem);
+            ShowPanel(0);
             Form2_Resize(sender, e);
         }
 
@@ -1046,18 +1414,219 @@ namespace wordAID
             }
         }
 
-        // One function panel at a time: the chosen one in front, its menu item checked.
-        private void ShowPanel(GroupBox panel, ToolStripMenuItem item)
+        // One function panel at a time: the one chosen in 功能选择 in front, its menu item checked.
+        private void ShowPanel(int index)
         {
-            foreach (GroupBox g in new GroupBox[] { GroupBox7, GroupBox16, GroupBox10, GroupBox8, GroupBox25, GroupBoxAttribute })
+            GroupBox[] panels = { GroupBox7, GroupBox16, GroupBox10, GroupBox8, GroupBox25, GroupBoxAttribute };
+            for (int i = 0; i < panels.Length; i++)
             {
-                g.Visible = g == panel;
+                panels[i].Visible = i == index;
+                ((ToolStripMenuItem)功能选择ToolStripMenuItem.DropDownItems[i]).Checked = i == index;
             }
-            foreach (ToolStripMenuItem m in 功能选择ToolStripMenuItem.DropDownItems)
+            panels[index].BringToFront();
+        }
+
+        private void 功能选择_Click(object sender, EventArgs e)
+        {
+            ShowPanel(功能选择ToolStripMenuItem.DropDownItems.IndexOf((ToolStripItem)sender));
+        }
+
+        private void DataGridView1_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+        }
+
+        private void DataGridView1_DragDrop(object sender, DragEventArgs e)
+        {
+            AddFiles((string[])e.Data.GetData(DataFormats.FileDrop));
+        }
+
+        private void ButtonMore_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog1.FileName = "";
+            OpenFileDialog1.Filter = "Word文档|*.doc;*.docx";
+            OpenFileDialog1.Multiselect = true;
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                m.Checked = m == item;
+                AddFiles(OpenFileDialog1.FileNames);
             }
-            panel.BringToFront();
+        }
+
+        // Adds every .doc/.docx among the paths, a folder's (and, when 拖入包含子文件夹 is checked, its subfolders') too.
+        private void AddFiles(string[] paths)
+        {
+            foreach (string path in paths)
+            {
+                string[] files = { path };
+                if (Directory.Exists(path))
+                {
+                    files = Directory.GetFiles(path, "*", 拖入文件夹包含子文件夹ToolStripMenuItem.Checked ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
+                    Array.Sort(files, StringComparer.Ordinal);
+                }
+                foreach (string file in files)
+                {
+                    string ext = Path.GetExtension(file).ToLowerInvariant();
+                    if ((ext == ".doc" || ext == ".docx") && File.Exists(file))
+                    {
+                        DataGridView1.Rows.Add(null, file, Path.GetFileName(file), "");
+                    }
+                }
+            }
+            ListChanged();
+        }
+
+        // After any change to the list: renumber it and keep the batch fields (Fpath/FName/filecount) in its order.
+        private void ListChanged()
+        {
+            filecount = (uint)DataGridView1.Rows.Count;
+            for (int i = 0; i < filecount; i++)
+            {
+                DataGridViewRow row = DataGridView1.Rows[i];
+                row.Cells[0].Value = i + 1;
+                Fpath[i] = Conversions.ToString(row.Cells[1].Value);
+                FName[i] = Conversions.ToString(row.Cells[2].Value);
+            }
+            DataGridView2.Rows.Clear();
+            Label27.Visible = filecount == 0;
+        }
+
+        // The selected row's index, or -1 when none is selected.
+        private int SelectedIndex()
+        {
+            return DataGridView1.SelectedRows.Count > 0 ? DataGridView1.SelectedRows[0].Index : -1;
+        }
+
+        private void ButtonClear_Click(object sender, EventArgs e)
+        {
+            DataGridView1.Rows.Clear();
+            ListChanged();
+        }
+
+        private void 移除所选文件ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int i = SelectedIndex();
+            if (i >= 0)
+            {
+                DataGridView1.Rows.RemoveAt(i);
+                ListChanged();
+            }
+        }
+
+        private void 上移ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MoveSelected(-1);
+        }
+
+        private void 下移ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MoveSelected(1);
+        }
+
+        private void MoveSelected(int offset)
+        {
+            int i = SelectedIndex();
+            if (i < 0 || i + offset < 0 || i + offset >= DataGridView1.Rows.Count)
+            {
+                return;
+            }
+            DataGridViewRow row = DataGridView1.Rows[i];
+            DataGridView1.Rows.RemoveAt(i);
+            DataGridView1.Rows.Insert(i + offset, row);
+            DataGridView1.ClearSelection();
+            row.Selected = true;
+            ListChanged();
+        }
+
+        private void 打开所选文件ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int i = SelectedIndex();
+            if (i >= 0)
+            {
+                OpenPath(Fpath[i]);
+            }
+        }
+
+        private void 复制所选文件名ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int i = SelectedIndex();
+            if (i >= 0)
+            {
+                Clipboard.SetText(FName[i]);
+            }
+        }
+
+        private void 打开所选文件所在文件夹ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int i = SelectedIndex();
+            if (i >= 0)
+            {
+                OpenPath(Path.GetDirectoryName(Fpath[i]));
+            }
+        }
+
+        private void 访问官网wwwtorsariacomToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenWebsite(访问官网wwwtorsariacomToolStripMenuItem.Text);
+        }
+
+        // Opens the web address that a control's text shows.
+        private void OpenWebsite(string text)
+        {
+            OpenPath("http://" + text.Substring(text.IndexOf("www", StringComparison.Ordinal)));
+        }
+
+        // Opens a file, folder or web address with the system's shell.
+        private void OpenPath(string path)
+        {
+            try
+            {
+                Process.Start(path);
+            }
+            catch (Exception ex)
+            {
+                ToolStripStatusLabel1.Text = "无法打开 " + path + "：" + ex.Message;
+            }
+        }
+
+        // Ends leftover Word and Excel processes and the form's own Word, so the next job starts a fresh one.
+        private void 关闭后台office进程ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            QuitWord();
+            foreach (string name in new string[] { "WINWORD", "EXCEL" })
+            {
+                foreach (Process p in Process.GetProcessesByName(name))
+                {
+                    try
+                    {
+                        p.Kill();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+            }
+            ToolStripStatusLabel1.Text = "已关闭后台office进程";
+        }
+
+        private void QuitWord()
+        {
+            if (MyWord != null)
+            {
+                try
+                {
+                    MyWord.Quit();
+                }
+                catch (Exception)
+                {
+                }
+                MyWord = null;
+            }
+            firstopenflag = true;
+        }
+
+        private void 拖入文件夹包含子文件夹ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            拖入文件夹包含子文件夹ToolStripMenuItem.Checked = !拖入文件夹包含子文件夹ToolStripMenuItem.Checked;
         }
 
         /// <summary>

@@ -16,6 +16,9 @@ namespace Microsoft.Office.Interop.Word
 {
     public class Application
     {
+        public void Quit(object SaveChanges = null, object OriginalFormat = null, object RouteDocument = null)
+        {
+        }
     }
 
     public class Document
