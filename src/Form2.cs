@@ -15,6 +15,7 @@ using Microsoft.Win32;
 using wordAID.My;
 using wordAID.My.Resources;
 using Application = Microsoft.Office.Interop.Word.Application;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace wordAID
 {
@@ -772,8 +773,44 @@ namespace wordAID
         internal virtual NumericUpDown NumericUpDown4 { [CompilerGenerated] get { return _NumericUpDown4; } [CompilerGenerated] set { _NumericUpDown4 = value; } }
         internal virtual NumericUpDown NumericUpDown3 { [CompilerGenerated] get { return _NumericUpDown3; } [CompilerGenerated] set { _NumericUpDown3 = value; } }
         internal virtual NumericUpDown NumericUpDown2 { [CompilerGenerated] get { return _NumericUpDown2; } [CompilerGenerated] set { _NumericUpDown2 = value; } }
-        internal virtual Button Button8 { [CompilerGenerated] get { return _Button8; } [CompilerGenerated] set { _Button8 = value; } }
-        internal virtual Button Button10 { [CompilerGenerated] get { return _Button10; } [CompilerGenerated] set { _Button10 = value; } }
+        internal virtual Button Button8
+        {
+            [CompilerGenerated]
+            get { return _Button8; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button8_Click;
+                if (_Button8 != null)
+                {
+                    _Button8.Click -= handler0;
+                }
+                _Button8 = value;
+                if (_Button8 != null)
+                {
+                    _Button8.Click += handler0;
+                }
+            }
+        }
+        internal virtual Button Button10
+        {
+            [CompilerGenerated]
+            get { return _Button10; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button10_Click;
+                if (_Button10 != null)
+                {
+                    _Button10.Click -= handler0;
+                }
+                _Button10 = value;
+                if (_Button10 != null)
+                {
+                    _Button10.Click += handler0;
+                }
+            }
+        }
         internal virtual GroupBox GroupBox2 { [CompilerGenerated] get { return _GroupBox2; } [CompilerGenerated] set { _GroupBox2 = value; } }
         internal virtual GroupBox GroupBox5 { [CompilerGenerated] get { return _GroupBox5; } [CompilerGenerated] set { _GroupBox5 = value; } }
         internal virtual Label Label20 { [CompilerGenerated] get { return _Label20; } [CompilerGenerated] set { _Label20 = value; } }
@@ -927,7 +964,25 @@ namespace wordAID
         internal virtual Button Button33 { [CompilerGenerated] get { return _Button33; } [CompilerGenerated] set { _Button33 = value; } }
         internal virtual Button Button34 { [CompilerGenerated] get { return _Button34; } [CompilerGenerated] set { _Button34 = value; } }
         internal virtual TextBox TextBox28 { [CompilerGenerated] get { return _TextBox28; } [CompilerGenerated] set { _TextBox28 = value; } }
-        internal virtual Button Button37 { [CompilerGenerated] get { return _Button37; } [CompilerGenerated] set { _Button37 = value; } }
+        internal virtual Button Button37
+        {
+            [CompilerGenerated]
+            get { return _Button37; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button37_Click;
+                if (_Button37 != null)
+                {
+                    _Button37.Click -= handler0;
+                }
+                _Button37 = value;
+                if (_Button37 != null)
+                {
+                    _Button37.Click += handler0;
+                }
+            }
+        }
         internal virtual Button Button39 { [CompilerGenerated] get { return _Button39; } [CompilerGenerated] set { _Button39 = value; } }
         internal virtual Button Button40 { [CompilerGenerated] get { return _Button40; } [CompilerGenerated] set { _Button40 = value; } }
         internal virtual Button Button41 { [CompilerGenerated] get { return _Button41; } [CompilerGenerated] set { _Button41 = value; } }
@@ -950,7 +1005,25 @@ namespace wordAID
         internal virtual CheckBox CheckBox22 { [CompilerGenerated] get { return _CheckBox22; } [CompilerGenerated] set { _CheckBox22 = value; } }
         internal virtual CheckBox CheckBox21 { [CompilerGenerated] get { return _CheckBox21; } [CompilerGenerated] set { _CheckBox21 = value; } }
         internal virtual CheckBox CheckBox20 { [CompilerGenerated] get { return _CheckBox20; } [CompilerGenerated] set { _CheckBox20 = value; } }
-        internal virtual CheckBox CheckBox29 { [CompilerGenerated] get { return _CheckBox29; } [CompilerGenerated] set { _CheckBox29 = value; } }
+        internal virtual CheckBox CheckBox29
+        {
+            [CompilerGenerated]
+            get { return _CheckBox29; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = CheckBox29_CheckedChanged;
+                if (_CheckBox29 != null)
+                {
+                    _CheckBox29.CheckedChanged -= handler0;
+                }
+                _CheckBox29 = value;
+                if (_CheckBox29 != null)
+                {
+                    _CheckBox29.CheckedChanged += handler0;
+                }
+            }
+        }
         internal virtual NumericUpDown NumericUpDown12 { [CompilerGenerated] get { return _NumericUpDown12; } [CompilerGenerated] set { _NumericUpDown12 = value; } }
         internal virtual CheckBox CheckBox30 { [CompilerGenerated] get { return _CheckBox30; } [CompilerGenerated] set { _CheckBox30 = value; } }
         internal virtual Button Button42 { [CompilerGenerated] get { return _Button42; } [CompilerGenerated] set { _Button42 = value; } }
@@ -1019,7 +1092,25 @@ namespace wordAID
             }
         }
         internal virtual Button Button14 { [CompilerGenerated] get { return _Button14; } [CompilerGenerated] set { _Button14 = value; } }
-        internal virtual Button Button46 { [CompilerGenerated] get { return _Button46; } [CompilerGenerated] set { _Button46 = value; } }
+        internal virtual Button Button46
+        {
+            [CompilerGenerated]
+            get { return _Button46; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button46_Click;
+                if (_Button46 != null)
+                {
+                    _Button46.Click -= handler0;
+                }
+                _Button46 = value;
+                if (_Button46 != null)
+                {
+                    _Button46.Click += handler0;
+                }
+            }
+        }
         internal virtual GroupBox GroupBox1 { [CompilerGenerated] get { return _GroupBox1; } [CompilerGenerated] set { _GroupBox1 = value; } }
         internal virtual PictureBox PictureBox3 { [CompilerGenerated] get { return _PictureBox3; } [CompilerGenerated] set { _PictureBox3 = value; } }
         internal virtual GroupBox GroupBox26 { [CompilerGenerated] get { return _GroupBox26; } [CompilerGenerated] set { _GroupBox26 = value; } }
@@ -1358,7 +1449,25 @@ namespace wordAID
         internal virtual DataGridViewTextBoxColumn colstate { [CompilerGenerated] get { return _colstate; } [CompilerGenerated] set { _colstate = value; } }
         internal virtual DataGridViewTextBoxColumn cololdpage { [CompilerGenerated] get { return _cololdpage; } [CompilerGenerated] set { _cololdpage = value; } }
         internal virtual DataGridViewTextBoxColumn colnewpage { [CompilerGenerated] get { return _colnewpage; } [CompilerGenerated] set { _colnewpage = value; } }
-        internal virtual ComboBox ComboBox1 { [CompilerGenerated] get { return _ComboBox1; } [CompilerGenerated] set { _ComboBox1 = value; } }
+        internal virtual ComboBox ComboBox1
+        {
+            [CompilerGenerated]
+            get { return _ComboBox1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ComboBox1_SelectedIndexChanged;
+                if (_ComboBox1 != null)
+                {
+                    _ComboBox1.SelectedIndexChanged -= handler0;
+                }
+                _ComboBox1 = value;
+                if (_ComboBox1 != null)
+                {
+                    _ComboBox1.SelectedIndexChanged += handler0;
+                }
+            }
+        }
         internal virtual Label Label24 { [CompilerGenerated] get { return _Label24; } [CompilerGenerated] set { _Label24 = value; } }
         internal virtual CheckBox CheckBupdate { [CompilerGenerated] get { return _CheckBupdate; } [CompilerGenerated] set { _CheckBupdate = value; } }
         internal virtual Label Label25 { [CompilerGenerated] get { return _Label25; } [CompilerGenerated] set { _Label25 = value; } }
@@ -1627,6 +1736,185 @@ namespace wordAID
         private void 拖入文件夹包含子文件夹ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             拖入文件夹包含子文件夹ToolStripMenuItem.Checked = !拖入文件夹包含子文件夹ToolStripMenuItem.Checked;
+        }
+
+        // Every job's loop over the list goes through here: each document's 状态, the progress bar and the percent.
+        // A document that fails gets its error in 状态 and the rest go on.
+        private void ForEachFile(Action<int> work)
+        {
+            ToolStripProgressBar1.Value = 0;
+            ToolStripStatusLabel2.Text = "0%";
+            for (int i = 0; i < filecount; i++)
+            {
+                DataGridView1.Rows[i].Cells[3].Value = "处理中";
+                System.Windows.Forms.Application.DoEvents();
+                try
+                {
+                    work(i);
+                    DataGridView1.Rows[i].Cells[3].Value = "完成";
+                }
+                catch (Exception ex)
+                {
+                    CloseDoc(false);
+                    DataGridView1.Rows[i].Cells[3].Value = "错误：" + ex.Message;
+                }
+                int percent = (int)((i + 1) * 100 / filecount);
+                ToolStripProgressBar1.Value = percent;
+                ToolStripStatusLabel2.Text = percent + "%";
+            }
+        }
+
+        // Opens the i-th document in the form's Word, started once and reused.
+        private Document OpenDoc(int i, bool readOnly)
+        {
+            if (firstopenflag || MyWord == null)
+            {
+                MyWord = new Application();
+                MyWord.Visible = false;
+                firstopenflag = false;
+            }
+            MyDoc = MyWord.Documents.Open(Fpath[i], ReadOnly: readOnly, Visible: false);
+            return MyDoc;
+        }
+
+        private void CloseDoc(bool save)
+        {
+            if (MyDoc == null)
+            {
+                return;
+            }
+            try
+            {
+                if (save)
+                {
+                    MyDoc.Save();
+                }
+            }
+            finally
+            {
+                MyDoc.Close(WdSaveOptions.wdDoNotSaveChanges);
+                MyDoc = null;
+            }
+        }
+
+        private void Button8_Click(object sender, EventArgs e)
+        {
+            ReadPages();
+        }
+
+        // Reads each document's pages and the numbering of the section chosen in 所在节, and works out the batch's new start numbers.
+        private void ReadPages()
+        {
+            DataGridView2.Rows.Clear();
+            for (int i = 0; i < filecount; i++)
+            {
+                DataGridView2.Rows.Add("", "");
+            }
+            totalpages = 0;
+            sumpage = Convert.ToInt32(NumericUpDown1.Value);
+            ForEachFile(i =>
+            {
+                OpenDoc(i, true);
+                pages[i] = MyDoc.ComputeStatistics(WdStatistic.wdStatisticPages);
+                Range start = MyDoc.Sections[Convert.ToInt32(NumericUpDown13.Value)].Range;
+                start.Collapse(WdCollapseDirection.wdCollapseStart);
+                firstpages[i] = Conversions.ToInteger(start.Information(WdInformation.wdActiveEndPageNumber));
+                firstshowpages[i] = Conversions.ToInteger(start.Information(WdInformation.wdActiveEndAdjustedPageNumber));
+                CloseDoc(false);
+                DataGridView2.Rows[i].SetValues(firstshowpages[i] + "-" + (firstshowpages[i] + pages[i] - firstpages[i]), CheckBox31.Checked ? Convert.ToInt32(NumericUpDown1.Value) : sumpage);
+                sumpage += pages[i] - firstpages[i] + 1;
+                totalpages += pages[i];
+            });
+            NumericUpDown9.Value = totalpages;
+            ToolStripStatusLabel1.Text = "读取完成，共" + totalpages + "页";
+        }
+
+        // 写入页码: the chosen section restarts its numbering at the document's new start, and with CheckBox29 gets a new page-number footer.
+        private void Button10_Click(object sender, EventArgs e)
+        {
+            if (CheckBox29.Checked && ComboBox2.SelectedIndex < 0)
+            {
+                ToolStripStatusLabel1.Text = "请选择页码样式";
+                return;
+            }
+            if (DataGridView2.Rows.Count != filecount)
+            {
+                ReadPages();
+            }
+            string[] before = { "- ", "", "第 ", "第 ", "" };
+            string[] after = { " -", "", " 页", " 页 共 " + NumericUpDown9.Value + " 页", "/" + NumericUpDown9.Value };
+            ForEachFile(i =>
+            {
+                if (!(DataGridView2.Rows[i].Cells[1].Value is int start))
+                {
+                    throw new InvalidOperationException("未读取页码");
+                }
+                OpenDoc(i, false);
+                HeaderFooter footer = MyDoc.Sections[Convert.ToInt32(NumericUpDown13.Value)].Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary];
+                footer.PageNumbers.RestartNumberingAtSection = true;
+                footer.PageNumbers.StartingNumber = start;
+                if (CheckBox29.Checked)
+                {
+                    Range range = footer.Range;
+                    range.Text = "";
+                    range.Fields.Add(range, WdFieldType.wdFieldPage);
+                    range.InsertBefore(before[ComboBox2.SelectedIndex]);
+                    range.InsertAfter(after[ComboBox2.SelectedIndex]);
+                    range.ParagraphFormat.Alignment = (WdParagraphAlignment)pagenumberalignment;
+                }
+                CloseDoc(true);
+                DataGridView2.Rows[i].Cells[0].Value = start + "-" + (start + pages[i] - firstpages[i]);
+            });
+            ToolStripStatusLabel1.Text = "页码写入完成";
+        }
+
+        private void Button46_Click(object sender, EventArgs e)
+        {
+            GroupBox2.Visible = !GroupBox2.Visible;
+        }
+
+        private void CheckBox29_CheckedChanged(object sender, EventArgs e)
+        {
+            ComboBox2.Enabled = CheckBox29.Checked;
+        }
+
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            pagenumberalignment = ComboBox1.SelectedIndex;
+        }
+
+        // 输出Excel: one row per listed document under a header row, in a workbook beside the first document.
+        private void Button37_Click(object sender, EventArgs e)
+        {
+            if (filecount == 0)
+            {
+                ToolStripStatusLabel1.Text = "请先添加文档";
+                return;
+            }
+            if (DataGridView2.Rows.Count != filecount)
+            {
+                ReadPages();
+            }
+            MyExcel = new Excel.Application();
+            MyExcel.DisplayAlerts = false;
+            ExcelBook1 = MyExcel.Workbooks.Add();
+            Excel.Worksheet sheet = (Excel.Worksheet)ExcelBook1.Worksheets[1];
+            ExcelRow(sheet, 1, "序号", "文件名称", "页数", "当前文件页码", "新起始页码");
+            ForEachFile(i => ExcelRow(sheet, i + 2, i + 1, FName[i], pages[i], DataGridView2.Rows[i].Cells[0].Value, DataGridView2.Rows[i].Cells[1].Value));
+            string path = Path.Combine(Path.GetDirectoryName(Fpath[0]), "页码统计.xlsx");
+            ExcelBook1.SaveAs(path);
+            ExcelBook1.Close(false);
+            MyExcel.Quit();
+            MyExcel = null;
+            ToolStripStatusLabel1.Text = "已输出Excel：" + path;
+        }
+
+        private static void ExcelRow(Excel.Worksheet sheet, int row, params object[] values)
+        {
+            for (int c = 0; c < values.Length; c++)
+            {
+                ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
+            }
         }
 
         /// <summary>
