@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.IO.Ports;
 using System.Management;
 using System.Runtime.CompilerServices;
@@ -10,6 +12,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.Word;
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
 using wordAID.My;
@@ -817,14 +820,104 @@ namespace wordAID
         internal virtual Label Label2 { [CompilerGenerated] get { return _Label2; } [CompilerGenerated] set { _Label2 = value; } }
         internal virtual PictureBox PictureBox2 { [CompilerGenerated] get { return _PictureBox2; } [CompilerGenerated] set { _PictureBox2 = value; } }
         internal virtual TextBox TextBox6 { [CompilerGenerated] get { return _TextBox6; } [CompilerGenerated] set { _TextBox6 = value; } }
-        internal virtual Button Button12 { [CompilerGenerated] get { return _Button12; } [CompilerGenerated] set { _Button12 = value; } }
-        internal virtual Button Button13 { [CompilerGenerated] get { return _Button13; } [CompilerGenerated] set { _Button13 = value; } }
-        internal virtual Button Button15 { [CompilerGenerated] get { return _Button15; } [CompilerGenerated] set { _Button15 = value; } }
+        internal virtual Button Button12
+        {
+            [CompilerGenerated]
+            get { return _Button12; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button12_Click;
+                if (_Button12 != null)
+                {
+                    _Button12.Click -= handler0;
+                }
+                _Button12 = value;
+                if (_Button12 != null)
+                {
+                    _Button12.Click += handler0;
+                }
+            }
+        }
+        internal virtual Button Button13
+        {
+            [CompilerGenerated]
+            get { return _Button13; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button13_Click;
+                if (_Button13 != null)
+                {
+                    _Button13.Click -= handler0;
+                }
+                _Button13 = value;
+                if (_Button13 != null)
+                {
+                    _Button13.Click += handler0;
+                }
+            }
+        }
+        internal virtual Button Button15
+        {
+            [CompilerGenerated]
+            get { return _Button15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button15_Click;
+                if (_Button15 != null)
+                {
+                    _Button15.Click -= handler0;
+                }
+                _Button15 = value;
+                if (_Button15 != null)
+                {
+                    _Button15.Click += handler0;
+                }
+            }
+        }
         internal virtual TextBox TextBox7 { [CompilerGenerated] get { return _TextBox7; } [CompilerGenerated] set { _TextBox7 = value; } }
         internal virtual Label Label22 { [CompilerGenerated] get { return _Label22; } [CompilerGenerated] set { _Label22 = value; } }
         internal virtual Label Label21 { [CompilerGenerated] get { return _Label21; } [CompilerGenerated] set { _Label21 = value; } }
-        internal virtual ToolStripSplitButton ToolStripSplitButton1 { [CompilerGenerated] get { return _ToolStripSplitButton1; } [CompilerGenerated] set { _ToolStripSplitButton1 = value; } }
-        internal virtual ToolStripSplitButton ToolStripSplitButton2 { [CompilerGenerated] get { return _ToolStripSplitButton2; } [CompilerGenerated] set { _ToolStripSplitButton2 = value; } }
+        internal virtual ToolStripSplitButton ToolStripSplitButton1
+        {
+            [CompilerGenerated]
+            get { return _ToolStripSplitButton1; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ToolStripSplitButton1_ButtonClick;
+                if (_ToolStripSplitButton1 != null)
+                {
+                    _ToolStripSplitButton1.ButtonClick -= handler0;
+                }
+                _ToolStripSplitButton1 = value;
+                if (_ToolStripSplitButton1 != null)
+                {
+                    _ToolStripSplitButton1.ButtonClick += handler0;
+                }
+            }
+        }
+        internal virtual ToolStripSplitButton ToolStripSplitButton2
+        {
+            [CompilerGenerated]
+            get { return _ToolStripSplitButton2; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ToolStripSplitButton2_ButtonClick;
+                if (_ToolStripSplitButton2 != null)
+                {
+                    _ToolStripSplitButton2.ButtonClick -= handler0;
+                }
+                _ToolStripSplitButton2 = value;
+                if (_ToolStripSplitButton2 != null)
+                {
+                    _ToolStripSplitButton2.ButtonClick += handler0;
+                }
+            }
+        }
         internal virtual Label Label23 { [CompilerGenerated] get { return _Label23; } [CompilerGenerated] set { _Label23 = value; } }
         internal virtual GroupBox GroupBox3 { [CompilerGenerated] get { return _GroupBox3; } [CompilerGenerated] set { _GroupBox3 = value; } }
         internal virtual RadioButton RadioButton2 { [CompilerGenerated] get { return _RadioButton2; } [CompilerGenerated] set { _RadioButton2 = value; } }
@@ -1114,7 +1207,25 @@ namespace wordAID
         internal virtual GroupBox GroupBox1 { [CompilerGenerated] get { return _GroupBox1; } [CompilerGenerated] set { _GroupBox1 = value; } }
         internal virtual PictureBox PictureBox3 { [CompilerGenerated] get { return _PictureBox3; } [CompilerGenerated] set { _PictureBox3 = value; } }
         internal virtual GroupBox GroupBox26 { [CompilerGenerated] get { return _GroupBox26; } [CompilerGenerated] set { _GroupBox26 = value; } }
-        internal virtual Button Button36 { [CompilerGenerated] get { return _Button36; } [CompilerGenerated] set { _Button36 = value; } }
+        internal virtual Button Button36
+        {
+            [CompilerGenerated]
+            get { return _Button36; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button36_Click;
+                if (_Button36 != null)
+                {
+                    _Button36.Click -= handler0;
+                }
+                _Button36 = value;
+                if (_Button36 != null)
+                {
+                    _Button36.Click += handler0;
+                }
+            }
+        }
         internal virtual ToolStripMenuItem 移除所选文件ToolStripMenuItem
         {
             [CompilerGenerated]
@@ -1472,7 +1583,25 @@ namespace wordAID
         internal virtual CheckBox CheckBupdate { [CompilerGenerated] get { return _CheckBupdate; } [CompilerGenerated] set { _CheckBupdate = value; } }
         internal virtual Label Label25 { [CompilerGenerated] get { return _Label25; } [CompilerGenerated] set { _Label25 = value; } }
         internal virtual NumericUpDown NumericUpDown13 { [CompilerGenerated] get { return _NumericUpDown13; } [CompilerGenerated] set { _NumericUpDown13 = value; } }
-        internal virtual Button ButtonWWW { [CompilerGenerated] get { return _ButtonWWW; } [CompilerGenerated] set { _ButtonWWW = value; } }
+        internal virtual Button ButtonWWW
+        {
+            [CompilerGenerated]
+            get { return _ButtonWWW; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ButtonWWW_Click;
+                if (_ButtonWWW != null)
+                {
+                    _ButtonWWW.Click -= handler0;
+                }
+                _ButtonWWW = value;
+                if (_ButtonWWW != null)
+                {
+                    _ButtonWWW.Click += handler0;
+                }
+            }
+        }
         internal virtual ToolStripSeparator ToolStripMenuItem4 { [CompilerGenerated] get { return _ToolStripMenuItem4; } [CompilerGenerated] set { _ToolStripMenuItem4 = value; } }
         internal virtual ToolStripMenuItem 访问官网wwwtorsariacomToolStripMenuItem
         {
@@ -1497,6 +1626,8 @@ namespace wordAID
 
         private void Form2_Load(object sender, EventArgs e)
         {
+            TextBox6.Text = MachineSerial();
+            CheckCode(Conversions.ToString(Registry.GetValue(RegistryKeyName, "code", "")));
             Label23.Visible = !rflag;
             ShowPanel(0);
             Form2_Resize(sender, e);
@@ -1738,6 +1869,10 @@ namespace wordAID
             拖入文件夹包含子文件夹ToolStripMenuItem.Checked = !拖入文件夹包含子文件夹ToolStripMenuItem.Checked;
         }
 
+        // Unregistered, every job handles the first TrialFiles documents of the list only.
+        private const int TrialFiles = 3;
+        private const string RegistryKeyName = "HKEY_CURRENT_USER\\Software\\wordAID";
+
         // Every job's loop over the list goes through here: each document's 状态, the progress bar and the percent.
         // A document that fails gets its error in 状态 and the rest go on.
         private void ForEachFile(Action<int> work)
@@ -1746,6 +1881,11 @@ namespace wordAID
             ToolStripStatusLabel2.Text = "0%";
             for (int i = 0; i < filecount; i++)
             {
+                if (!rflag && i >= TrialFiles)
+                {
+                    DataGridView1.Rows[i].Cells[3].Value = "需注册";
+                    continue;
+                }
                 DataGridView1.Rows[i].Cells[3].Value = "处理中";
                 System.Windows.Forms.Application.DoEvents();
                 try
@@ -1762,6 +1902,12 @@ namespace wordAID
                 ToolStripProgressBar1.Value = percent;
                 ToolStripStatusLabel2.Text = percent + "%";
             }
+        }
+
+        // Every job's closing message; unregistered, it says why the documents past the trial were left.
+        private void Done(string message)
+        {
+            ToolStripStatusLabel1.Text = message + (!rflag && filecount > TrialFiles ? "；" + Label23.Text : "");
         }
 
         // Opens the i-th document in the form's Word, started once and reused.
@@ -1826,7 +1972,7 @@ namespace wordAID
                 totalpages += pages[i];
             });
             NumericUpDown9.Value = totalpages;
-            ToolStripStatusLabel1.Text = "读取完成，共" + totalpages + "页";
+            Done("读取完成，共" + totalpages + "页");
         }
 
         // 写入页码: the chosen section restarts its numbering at the document's new start, and with CheckBox29 gets a new page-number footer.
@@ -1865,7 +2011,7 @@ namespace wordAID
                 CloseDoc(true);
                 DataGridView2.Rows[i].Cells[0].Value = start + "-" + (start + pages[i] - firstpages[i]);
             });
-            ToolStripStatusLabel1.Text = "页码写入完成";
+            Done("页码写入完成");
         }
 
         private void Button46_Click(object sender, EventArgs e)
@@ -1906,7 +2052,7 @@ namespace wordAID
             ExcelBook1.Close(false);
             MyExcel.Quit();
             MyExcel = null;
-            ToolStripStatusLabel1.Text = "已输出Excel：" + path;
+            Done("已输出Excel：" + path);
         }
 
         private static void ExcelRow(Excel.Worksheet sheet, int row, params object[] values)
@@ -1915,6 +2061,88 @@ namespace wordAID
             {
                 ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
             }
+        }
+
+        private void ToolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        {
+            MessageBox.Show(Text + "\r\n" + ButtonWWW.Text.Substring(ButtonWWW.Text.IndexOf("www", StringComparison.Ordinal)), "关于");
+        }
+
+        // 注册 brings the registration panel over the window.
+        private void ToolStripSplitButton2_ButtonClick(object sender, EventArgs e)
+        {
+            GroupBox5.Location = new System.Drawing.Point(3, 6);
+            GroupBox5.Visible = true;
+            GroupBox5.BringToFront();
+        }
+
+        private void Button36_Click(object sender, EventArgs e)
+        {
+            GroupBox5.Visible = false;
+        }
+
+        private void Button13_Click(object sender, EventArgs e)
+        {
+            Clipboard.SetText(TextBox6.Text);
+        }
+
+        private void Button12_Click(object sender, EventArgs e)
+        {
+            TextBox7.Text = Clipboard.GetText();
+        }
+
+        private void ButtonWWW_Click(object sender, EventArgs e)
+        {
+            OpenWebsite(ButtonWWW.Text);
+        }
+
+        // 登录: a code that passes the check is stored, so that the next start finds it and checks it again.
+        private void Button15_Click(object sender, EventArgs e)
+        {
+            if (CheckCode(TextBox7.Text))
+            {
+                Registry.SetValue(RegistryKeyName, "code", TextBox7.Text.Trim());
+                GroupBox5.Visible = false;
+                ToolStripStatusLabel1.Text = "注册成功";
+            }
+            else
+            {
+                ToolStripStatusLabel1.Text = "注册码错误，请核对后重新输入";
+            }
+        }
+
+        // This machine's serial (序列号): the volume serial of the system drive.
+        private string MachineSerial()
+        {
+            string root = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData));
+            string volumeName = new string(' ', 256);
+            string fileSystemName = new string(' ', 256);
+            long serial = 0;
+            try
+            {
+                GetVolumeInformation(ref root, ref volumeName, 256, ref serial, 0, 0, ref fileSystemName, 256);
+            }
+            catch (Exception ex)
+            {
+                ToolStripStatusLabel1.Text = ex.Message;
+            }
+            return Conversion.Hex(serial);
+        }
+
+        // The one-way check of a registration code against this machine's serial. Only a code that passes changes the registered state.
+        private bool CheckCode(string code)
+        {
+            using (MD5 md5 = MD5.Create())
+            {
+                string expected = BitConverter.ToString(md5.ComputeHash(Encoding.ASCII.GetBytes(TextBox6.Text))).Replace("-", "");
+                if (TextBox6.Text.Length == 0 || !string.Equals(code.Trim(), expected, StringComparison.OrdinalIgnoreCase))
+                {
+                    return false;
+                }
+            }
+            rflag = true;
+            Label23.Visible = false;
+            return true;
         }
 
         /// <summary>
