@@ -986,7 +986,25 @@ namespace wordAID
         internal virtual GroupBox GroupBoxAttribute { [CompilerGenerated] get { return _GroupBoxAttribute; } [CompilerGenerated] set { _GroupBoxAttribute = value; } }
         internal virtual GroupBox GroupBox18 { [CompilerGenerated] get { return _GroupBox18; } [CompilerGenerated] set { _GroupBox18 = value; } }
         internal virtual CheckBox CheckBox3 { [CompilerGenerated] get { return _CheckBox3; } [CompilerGenerated] set { _CheckBox3 = value; } }
-        internal virtual Button Button23 { [CompilerGenerated] get { return _Button23; } [CompilerGenerated] set { _Button23 = value; } }
+        internal virtual Button Button23
+        {
+            [CompilerGenerated]
+            get { return _Button23; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button23_Click;
+                if (_Button23 != null)
+                {
+                    _Button23.Click -= handler0;
+                }
+                _Button23 = value;
+                if (_Button23 != null)
+                {
+                    _Button23.Click += handler0;
+                }
+            }
+        }
         internal virtual NumericUpDown NumericUpDown9 { [CompilerGenerated] get { return _NumericUpDown9; } [CompilerGenerated] set { _NumericUpDown9 = value; } }
         internal virtual TextBox TextBox21 { [CompilerGenerated] get { return _TextBox21; } [CompilerGenerated] set { _TextBox21 = value; } }
         internal virtual TextBox TextBox20 { [CompilerGenerated] get { return _TextBox20; } [CompilerGenerated] set { _TextBox20 = value; } }
@@ -1504,13 +1522,85 @@ namespace wordAID
         internal virtual System.Windows.Forms.Timer TimerUp { [CompilerGenerated] get { return _TimerUp; } [CompilerGenerated] set { _TimerUp = value; } }
         internal virtual System.Windows.Forms.Timer TimerDown { [CompilerGenerated] get { return _TimerDown; } [CompilerGenerated] set { _TimerDown = value; } }
         internal virtual Button ButtonDelete { [CompilerGenerated] get { return _ButtonDelete; } [CompilerGenerated] set { _ButtonDelete = value; } }
-        internal virtual CheckBox CheckBox34 { [CompilerGenerated] get { return _CheckBox34; } [CompilerGenerated] set { _CheckBox34 = value; } }
-        internal virtual CheckBox CheckBox33 { [CompilerGenerated] get { return _CheckBox33; } [CompilerGenerated] set { _CheckBox33 = value; } }
+        internal virtual CheckBox CheckBox34
+        {
+            [CompilerGenerated]
+            get { return _CheckBox34; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = CheckBox34_CheckedChanged;
+                if (_CheckBox34 != null)
+                {
+                    _CheckBox34.CheckedChanged -= handler0;
+                }
+                _CheckBox34 = value;
+                if (_CheckBox34 != null)
+                {
+                    _CheckBox34.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual CheckBox CheckBox33
+        {
+            [CompilerGenerated]
+            get { return _CheckBox33; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = CheckBox33_CheckedChanged;
+                if (_CheckBox33 != null)
+                {
+                    _CheckBox33.CheckedChanged -= handler0;
+                }
+                _CheckBox33 = value;
+                if (_CheckBox33 != null)
+                {
+                    _CheckBox33.CheckedChanged += handler0;
+                }
+            }
+        }
         internal virtual Label Label18 { [CompilerGenerated] get { return _Label18; } [CompilerGenerated] set { _Label18 = value; } }
-        internal virtual ComboBox ComboBox4 { [CompilerGenerated] get { return _ComboBox4; } [CompilerGenerated] set { _ComboBox4 = value; } }
+        internal virtual ComboBox ComboBox4
+        {
+            [CompilerGenerated]
+            get { return _ComboBox4; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ComboBox4_SelectedIndexChanged;
+                if (_ComboBox4 != null)
+                {
+                    _ComboBox4.SelectedIndexChanged -= handler0;
+                }
+                _ComboBox4 = value;
+                if (_ComboBox4 != null)
+                {
+                    _ComboBox4.SelectedIndexChanged += handler0;
+                }
+            }
+        }
         internal virtual CheckBox CheckBox_clearline { [CompilerGenerated] get { return _CheckBox_clearline; } [CompilerGenerated] set { _CheckBox_clearline = value; } }
         internal virtual Label Label19 { [CompilerGenerated] get { return _Label19; } [CompilerGenerated] set { _Label19 = value; } }
-        internal virtual ComboBox ComboBox5 { [CompilerGenerated] get { return _ComboBox5; } [CompilerGenerated] set { _ComboBox5 = value; } }
+        internal virtual ComboBox ComboBox5
+        {
+            [CompilerGenerated]
+            get { return _ComboBox5; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = ComboBox5_SelectedIndexChanged;
+                if (_ComboBox5 != null)
+                {
+                    _ComboBox5.SelectedIndexChanged -= handler0;
+                }
+                _ComboBox5 = value;
+                if (_ComboBox5 != null)
+                {
+                    _ComboBox5.SelectedIndexChanged += handler0;
+                }
+            }
+        }
         internal virtual DataGridView DataGridView1
         {
             [CompilerGenerated]
@@ -1905,9 +1995,14 @@ namespace wordAID
         }
 
         // Every job's closing message; unregistered, it says why the documents past the trial were left.
-        private void Done(string message)
+        // With its 完成后打开文件夹 checked, the job opens the documents' folder.
+        private void Done(string message, CheckBox openFolder = null)
         {
             ToolStripStatusLabel1.Text = message + (!rflag && filecount > TrialFiles ? "；" + Label23.Text : "");
+            if (openFolder != null && openFolder.Checked && filecount > 0)
+            {
+                OpenPath(Path.GetDirectoryName(Fpath[0]));
+            }
         }
 
         // Opens the i-th document in the form's Word, started once and reused.
@@ -2061,6 +2156,63 @@ namespace wordAID
             {
                 ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
             }
+        }
+
+        private void CheckBox33_CheckedChanged(object sender, EventArgs e)
+        {
+            TextBox9.Enabled = CheckBox33.Checked;
+        }
+
+        private void CheckBox34_CheckedChanged(object sender, EventArgs e)
+        {
+            TextBox10.Enabled = CheckBox34.Checked;
+        }
+
+        private void ComboBox4_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            pagenumberalignmentH = ComboBox4.SelectedIndex;
+        }
+
+        private void ComboBox5_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            pagenumberalignmentF = ComboBox5.SelectedIndex;
+        }
+
+        // 页眉页脚: every section of every document gets the header and footer chosen in the panel.
+        private void Button23_Click(object sender, EventArgs e)
+        {
+            ForEachFile(i =>
+            {
+                OpenDoc(i, false);
+                for (int n = 1; n <= MyDoc.Sections.Count; n++)
+                {
+                    Section section = MyDoc.Sections[n];
+                    if (CheckBox3.Checked)
+                    {
+                        section.PageSetup.DifferentFirstPageHeaderFooter = -1;
+                        section.Headers[WdHeaderFooterIndex.wdHeaderFooterFirstPage].Range.Text = "";
+                        section.Footers[WdHeaderFooterIndex.wdHeaderFooterFirstPage].Range.Text = "";
+                    }
+                    if (CheckBox33.Checked)
+                    {
+                        Range header = section.Headers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
+                        header.Text = TextBox9.Text;
+                        header.ParagraphFormat.Alignment = (WdParagraphAlignment)pagenumberalignmentH;
+                    }
+                    if (CheckBox_clearline.Checked)
+                    {
+                        section.Headers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range.ParagraphFormat.Borders.Enable = 0;
+                    }
+                    if (CheckBox34.Checked)
+                    {
+                        Range footer = section.Footers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
+                        footer.Text = TextBox10.Text;
+                        footer.ParagraphFormat.Alignment = (WdParagraphAlignment)pagenumberalignmentF;
+                    }
+                }
+                CloseDoc(true);
+            });
+            Done("页眉页脚设置完成", CheckBox18);
         }
 
         private void ToolStripSplitButton1_ButtonClick(object sender, EventArgs e)

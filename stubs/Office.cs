@@ -205,7 +205,9 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public Range Range => new Range(Doc, Doc.Body, blocks);
+        public HeadersFooters Headers => new HeadersFooters(this, true);
         public HeadersFooters Footers => new HeadersFooters(this, false);
+        public PageSetup PageSetup => new PageSetup(this);
 
         // Puts a child of w:sectPr in its schema place.
         internal void SetChild(OpenXmlElement child)
@@ -220,6 +222,30 @@ namespace Microsoft.Office.Interop.Word
             else
             {
                 Props.AppendChild(child);
+            }
+        }
+    }
+
+    public class PageSetup
+    {
+        private readonly Section section;
+
+        internal PageSetup(Section section)
+        {
+            this.section = section;
+        }
+
+        // -1 (true) when the section's first page has its own header and footer (w:titlePg).
+        public int DifferentFirstPageHeaderFooter
+        {
+            get => section.Props.GetFirstChild<W.TitlePage>() != null ? -1 : 0;
+            set
+            {
+                section.Props.GetFirstChild<W.TitlePage>()?.Remove();
+                if (value != 0)
+                {
+                    section.SetChild(new W.TitlePage());
+                }
             }
         }
     }
@@ -446,6 +472,30 @@ namespace Microsoft.Office.Interop.Word
         }
     }
 
+    public class Borders
+    {
+        private readonly Range range;
+
+        internal Borders(Range range)
+        {
+            this.range = range;
+        }
+
+        // 0 turns the paragraphs' borders off (over their style's too); another value gives them single borders.
+        public int Enable
+        {
+            get => range.Paragraphs.Any(p => p.ParagraphProperties?.ParagraphBorders?.ChildElements.OfType<W.BorderType>().Any(b => b.Val != null && b.Val.Value != W.BorderValues.None && b.Val.Value != W.BorderValues.Nil) == true) ? 1 : 0;
+            set
+            {
+                W.BorderValues line = value != 0 ? W.BorderValues.Single : W.BorderValues.Nil;
+                foreach (W.Paragraph p in range.Paragraphs)
+                {
+                    (p.ParagraphProperties ?? p.PrependChild(new W.ParagraphProperties())).ParagraphBorders = new W.ParagraphBorders(new W.TopBorder { Val = line }, new W.LeftBorder { Val = line }, new W.BottomBorder { Val = line }, new W.RightBorder { Val = line });
+                }
+            }
+        }
+    }
+
     public class ParagraphFormat
     {
         private readonly Range range;
@@ -454,6 +504,8 @@ namespace Microsoft.Office.Interop.Word
         {
             this.range = range;
         }
+
+        public Borders Borders => new Borders(range);
 
         public WdParagraphAlignment Alignment
         {

@@ -37,8 +37,8 @@ namespace wordAID.Tests
             return dir;
         }
 
-        // A .docx of the given pages (explicit page breaks), one paragraph of text a page.
-        internal static string Docx(string dir, string name, int pages = 1, string text = "page")
+        // A .docx of the given pages (explicit page breaks), one paragraph of text a page, and a header with a line under it.
+        internal static string Docx(string dir, string name, int pages = 1, string text = "page", string header = null)
         {
             string path = Path.Combine(dir, name);
             using (var doc = WordprocessingDocument.Create(path, WordprocessingDocumentType.Document))
@@ -54,8 +54,15 @@ namespace wordAID.Tests
                     para.AppendChild(new Run(new Text(text + " " + p)));
                     body.AppendChild(para);
                 }
-                body.AppendChild(new SectionProperties());
-                doc.AddMainDocumentPart().Document = new Document(body);
+                var main = doc.AddMainDocumentPart();
+                main.Document = new Document(body);
+                var sectPr = body.AppendChild(new SectionProperties());
+                if (header != null)
+                {
+                    var part = main.AddNewPart<HeaderPart>();
+                    part.Header = new Header(new Paragraph(new ParagraphProperties(new ParagraphBorders(new BottomBorder { Val = BorderValues.Single })), new Run(new Text(header))));
+                    sectPr.AppendChild(new HeaderReference { Type = HeaderFooterValues.Default, Id = main.GetIdOfPart(part) });
+                }
             }
             return path;
         }
