@@ -930,7 +930,25 @@ namespace wordAID
         internal virtual RadioButton RadioButton7 { [CompilerGenerated] get { return _RadioButton7; } [CompilerGenerated] set { _RadioButton7 = value; } }
         internal virtual RadioButton RadioButton6 { [CompilerGenerated] get { return _RadioButton6; } [CompilerGenerated] set { _RadioButton6 = value; } }
         internal virtual Button Button4 { [CompilerGenerated] get { return _Button4; } [CompilerGenerated] set { _Button4 = value; } }
-        internal virtual Button Button9 { [CompilerGenerated] get { return _Button9; } [CompilerGenerated] set { _Button9 = value; } }
+        internal virtual Button Button9
+        {
+            [CompilerGenerated]
+            get { return _Button9; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button9_Click;
+                if (_Button9 != null)
+                {
+                    _Button9.Click -= handler0;
+                }
+                _Button9 = value;
+                if (_Button9 != null)
+                {
+                    _Button9.Click += handler0;
+                }
+            }
+        }
         internal virtual GroupBox GroupBox7 { [CompilerGenerated] get { return _GroupBox7; } [CompilerGenerated] set { _GroupBox7 = value; } }
         internal virtual GroupBox GroupBox8 { [CompilerGenerated] get { return _GroupBox8; } [CompilerGenerated] set { _GroupBox8 = value; } }
         internal virtual GroupBox GroupBox9 { [CompilerGenerated] get { return _GroupBox9; } [CompilerGenerated] set { _GroupBox9 = value; } }
@@ -939,12 +957,120 @@ namespace wordAID
         internal virtual TextBox TextBox1 { [CompilerGenerated] get { return _TextBox1; } [CompilerGenerated] set { _TextBox1 = value; } }
         internal virtual Button Button11 { [CompilerGenerated] get { return _Button11; } [CompilerGenerated] set { _Button11 = value; } }
         internal virtual Label Label32 { [CompilerGenerated] get { return _Label32; } [CompilerGenerated] set { _Label32 = value; } }
-        internal virtual RadioButton RadioButton12 { [CompilerGenerated] get { return _RadioButton12; } [CompilerGenerated] set { _RadioButton12 = value; } }
-        internal virtual RadioButton RadioButton14 { [CompilerGenerated] get { return _RadioButton14; } [CompilerGenerated] set { _RadioButton14 = value; } }
-        internal virtual RadioButton RadioButton11 { [CompilerGenerated] get { return _RadioButton11; } [CompilerGenerated] set { _RadioButton11 = value; } }
-        internal virtual RadioButton RadioButton10 { [CompilerGenerated] get { return _RadioButton10; } [CompilerGenerated] set { _RadioButton10 = value; } }
-        internal virtual RadioButton RadioButton13 { [CompilerGenerated] get { return _RadioButton13; } [CompilerGenerated] set { _RadioButton13 = value; } }
-        internal virtual RadioButton RadioButton15 { [CompilerGenerated] get { return _RadioButton15; } [CompilerGenerated] set { _RadioButton15 = value; } }
+        internal virtual RadioButton RadioButton12
+        {
+            [CompilerGenerated]
+            get { return _RadioButton12; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = RadioButton10_CheckedChanged;
+                if (_RadioButton12 != null)
+                {
+                    _RadioButton12.CheckedChanged -= handler0;
+                }
+                _RadioButton12 = value;
+                if (_RadioButton12 != null)
+                {
+                    _RadioButton12.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual RadioButton RadioButton14
+        {
+            [CompilerGenerated]
+            get { return _RadioButton14; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = RadioButton10_CheckedChanged;
+                if (_RadioButton14 != null)
+                {
+                    _RadioButton14.CheckedChanged -= handler0;
+                }
+                _RadioButton14 = value;
+                if (_RadioButton14 != null)
+                {
+                    _RadioButton14.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual RadioButton RadioButton11
+        {
+            [CompilerGenerated]
+            get { return _RadioButton11; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = RadioButton10_CheckedChanged;
+                if (_RadioButton11 != null)
+                {
+                    _RadioButton11.CheckedChanged -= handler0;
+                }
+                _RadioButton11 = value;
+                if (_RadioButton11 != null)
+                {
+                    _RadioButton11.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual RadioButton RadioButton10
+        {
+            [CompilerGenerated]
+            get { return _RadioButton10; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = RadioButton10_CheckedChanged;
+                if (_RadioButton10 != null)
+                {
+                    _RadioButton10.CheckedChanged -= handler0;
+                }
+                _RadioButton10 = value;
+                if (_RadioButton10 != null)
+                {
+                    _RadioButton10.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual RadioButton RadioButton13
+        {
+            [CompilerGenerated]
+            get { return _RadioButton13; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = RadioButton10_CheckedChanged;
+                if (_RadioButton13 != null)
+                {
+                    _RadioButton13.CheckedChanged -= handler0;
+                }
+                _RadioButton13 = value;
+                if (_RadioButton13 != null)
+                {
+                    _RadioButton13.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual RadioButton RadioButton15
+        {
+            [CompilerGenerated]
+            get { return _RadioButton15; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = RadioButton10_CheckedChanged;
+                if (_RadioButton15 != null)
+                {
+                    _RadioButton15.CheckedChanged -= handler0;
+                }
+                _RadioButton15 = value;
+                if (_RadioButton15 != null)
+                {
+                    _RadioButton15.CheckedChanged += handler0;
+                }
+            }
+        }
         internal virtual Button Button16 { [CompilerGenerated] get { return _Button16; } [CompilerGenerated] set { _Button16 = value; } }
         internal virtual TextBox TextBox2 { [CompilerGenerated] get { return _TextBox2; } [CompilerGenerated] set { _TextBox2 = value; } }
         internal virtual Label Label33 { [CompilerGenerated] get { return _Label33; } [CompilerGenerated] set { _Label33 = value; } }
@@ -2156,6 +2282,32 @@ namespace wordAID
             {
                 ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
             }
+        }
+
+        // 目标格式: the checked button sets the target's extension (Format1) and Word's save format (FType).
+        private void RadioButton10_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton[] buttons = { RadioButton10, RadioButton14, RadioButton13, RadioButton12, RadioButton11, RadioButton15 };
+            string[] extensions = { ".pdf", ".docx", ".doc", ".txt", ".xps", ".rtf" };
+            WdSaveFormat[] formats = { WdSaveFormat.wdFormatPDF, WdSaveFormat.wdFormatXMLDocument, WdSaveFormat.wdFormatDocument, WdSaveFormat.wdFormatText, WdSaveFormat.wdFormatXPS, WdSaveFormat.wdFormatRTF };
+            int k = Array.IndexOf(buttons, sender);
+            if (k >= 0 && buttons[k].Checked)
+            {
+                Format1 = extensions[k];
+                FType = (int)formats[k];
+            }
+        }
+
+        // 格式转换: each document saved beside the original, same name, in the target format.
+        private void Button9_Click(object sender, EventArgs e)
+        {
+            ForEachFile(i =>
+            {
+                OpenDoc(i, true);
+                MyDoc.SaveAs2(Path.ChangeExtension(Fpath[i], Format1), FType);
+                CloseDoc(false);
+            });
+            Done("格式转换完成", CheckBox2);
         }
 
         private void CheckBox33_CheckedChanged(object sender, EventArgs e)

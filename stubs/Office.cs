@@ -25,6 +25,7 @@ namespace Microsoft.Office.Core
 namespace Microsoft.Office.Interop.Word
 {
     public enum WdStatistic { wdStatisticWords = 0, wdStatisticPages = 2 }
+    public enum WdSaveFormat { wdFormatDocument = 0, wdFormatText = 2, wdFormatRTF = 6, wdFormatXMLDocument = 12, wdFormatPDF = 17, wdFormatXPS = 18 }
     public enum WdSaveOptions { wdDoNotSaveChanges = 0, wdSaveChanges = -1 }
     public enum WdHeaderFooterIndex { wdHeaderFooterPrimary = 1, wdHeaderFooterFirstPage = 2, wdHeaderFooterEvenPages = 3 }
     public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphRight = 2, wdAlignParagraphJustify = 3 }
@@ -70,7 +71,7 @@ namespace Microsoft.Office.Interop.Word
         private readonly Documents owner;
         private readonly MemoryStream stream = new MemoryStream();
         internal readonly WordprocessingDocument Package;
-        private readonly bool readOnly;
+        private bool readOnly;
 
         internal Document(Documents owner, string fullName, byte[] bytes, bool readOnly)
         {
@@ -105,6 +106,23 @@ namespace Microsoft.Office.Interop.Word
                 throw new COMException("This document is read-only: " + FullName);
             }
             WriteTo(FullName);
+        }
+
+        // docx and txt are written for real; the formats that need Word's renderer (pdf, xps, rtf, doc) get the document's text.
+        public void SaveAs2(object FileName, object FileFormat = null)
+        {
+            string fileName = System.IO.Path.GetFullPath((string)FileName);
+            WdSaveFormat format = FileFormat == null ? WdSaveFormat.wdFormatXMLDocument : (WdSaveFormat)Convert.ToInt32(FileFormat);
+            if (format == WdSaveFormat.wdFormatXMLDocument)
+            {
+                WriteTo(fileName);
+            }
+            else
+            {
+                File.WriteAllText(fileName, Content.Text.Replace("\r", "\r\n"));
+            }
+            FullName = fileName;
+            readOnly = false;
         }
 
         public void Close(object SaveChanges = null, object OriginalFormat = null, object RouteDocument = null)
