@@ -1071,7 +1071,25 @@ namespace wordAID
                 }
             }
         }
-        internal virtual Button Button16 { [CompilerGenerated] get { return _Button16; } [CompilerGenerated] set { _Button16 = value; } }
+        internal virtual Button Button16
+        {
+            [CompilerGenerated]
+            get { return _Button16; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button16_Click;
+                if (_Button16 != null)
+                {
+                    _Button16.Click -= handler0;
+                }
+                _Button16 = value;
+                if (_Button16 != null)
+                {
+                    _Button16.Click += handler0;
+                }
+            }
+        }
         internal virtual TextBox TextBox2 { [CompilerGenerated] get { return _TextBox2; } [CompilerGenerated] set { _TextBox2 = value; } }
         internal virtual Label Label33 { [CompilerGenerated] get { return _Label33; } [CompilerGenerated] set { _Label33 = value; } }
         internal virtual RadioButton RadioButton18 { [CompilerGenerated] get { return _RadioButton18; } [CompilerGenerated] set { _RadioButton18 = value; } }
@@ -2282,6 +2300,58 @@ namespace wordAID
             {
                 ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
             }
+        }
+
+        // 修改文件名: each document renamed in its folder by the rule chosen in 选择新文件名; the extension stays.
+        private void Button16_Click(object sender, EventArgs e)
+        {
+            ForEachFile(i =>
+            {
+                string name = Path.GetFileNameWithoutExtension(FName[i]);
+                string newpath = Path.Combine(Path.GetDirectoryName(Fpath[i]), NewName(i, name) + Path.GetExtension(FName[i]));
+                if (newpath != Fpath[i])
+                {
+                    File.Move(Fpath[i], newpath);
+                }
+                Fpath[i] = newpath;
+                FName[i] = Path.GetFileName(newpath);
+                DataGridView1.Rows[i].Cells[1].Value = Fpath[i];
+                DataGridView1.Rows[i].Cells[2].Value = FName[i];
+            });
+            Done("文件名修改完成", CheckBox1);
+        }
+
+        private string NewName(int i, string name)
+        {
+            if (RadioButton3.Checked)
+            {
+                return (i + 1).ToString("000") + name;
+            }
+            if (RadioButton16.Checked)
+            {
+                return name.ToUpper();
+            }
+            if (RadioButton26.Checked)
+            {
+                return name.ToLower();
+            }
+            if (RadioButton27.Checked)
+            {
+                return name.Remove(Convert.ToInt32(NumericUpDown11.Value) - 1, 1);
+            }
+            if (RadioButton28.Checked)
+            {
+                return name.Insert(Convert.ToInt32(NumericUpDown10.Value), TextBox11.Text);
+            }
+            if (RadioButton17.Checked)
+            {
+                OpenDoc(i, true);
+                int count = MyDoc.ComputeStatistics(WdStatistic.wdStatisticPages);
+                CloseDoc(false);
+                return name + "-" + count;
+            }
+            // TextBox2-原名-TextBox3, the dash beside an empty box left out.
+            return (TextBox2.Text.Length > 0 ? TextBox2.Text + "-" : "") + name + (TextBox3.Text.Length > 0 ? "-" + TextBox3.Text : "");
         }
 
         // 目标格式: the checked button sets the target's extension (Format1) and Word's save format (FType).
