@@ -1170,8 +1170,44 @@ namespace wordAID
         internal virtual Label Label43 { [CompilerGenerated] get { return _Label43; } [CompilerGenerated] set { _Label43 = value; } }
         internal virtual Label Label42 { [CompilerGenerated] get { return _Label42; } [CompilerGenerated] set { _Label42 = value; } }
         internal virtual Label Label41 { [CompilerGenerated] get { return _Label41; } [CompilerGenerated] set { _Label41 = value; } }
-        internal virtual Button Button25 { [CompilerGenerated] get { return _Button25; } [CompilerGenerated] set { _Button25 = value; } }
-        internal virtual Button Button24 { [CompilerGenerated] get { return _Button24; } [CompilerGenerated] set { _Button24 = value; } }
+        internal virtual Button Button25
+        {
+            [CompilerGenerated]
+            get { return _Button25; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button25_Click;
+                if (_Button25 != null)
+                {
+                    _Button25.Click -= handler0;
+                }
+                _Button25 = value;
+                if (_Button25 != null)
+                {
+                    _Button25.Click += handler0;
+                }
+            }
+        }
+        internal virtual Button Button24
+        {
+            [CompilerGenerated]
+            get { return _Button24; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button24_Click;
+                if (_Button24 != null)
+                {
+                    _Button24.Click -= handler0;
+                }
+                _Button24 = value;
+                if (_Button24 != null)
+                {
+                    _Button24.Click += handler0;
+                }
+            }
+        }
         internal virtual CheckBox CheckBox5 { [CompilerGenerated] get { return _CheckBox5; } [CompilerGenerated] set { _CheckBox5 = value; } }
         internal virtual CheckBox CheckBox4 { [CompilerGenerated] get { return _CheckBox4; } [CompilerGenerated] set { _CheckBox4 = value; } }
         internal virtual Button Button26 { [CompilerGenerated] get { return _Button26; } [CompilerGenerated] set { _Button26 = value; } }
@@ -1280,8 +1316,44 @@ namespace wordAID
             }
         }
         internal virtual NumericUpDown NumericUpDown12 { [CompilerGenerated] get { return _NumericUpDown12; } [CompilerGenerated] set { _NumericUpDown12 = value; } }
-        internal virtual CheckBox CheckBox30 { [CompilerGenerated] get { return _CheckBox30; } [CompilerGenerated] set { _CheckBox30 = value; } }
-        internal virtual Button Button42 { [CompilerGenerated] get { return _Button42; } [CompilerGenerated] set { _Button42 = value; } }
+        internal virtual CheckBox CheckBox30
+        {
+            [CompilerGenerated]
+            get { return _CheckBox30; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = CheckBox30_CheckedChanged;
+                if (_CheckBox30 != null)
+                {
+                    _CheckBox30.CheckedChanged -= handler0;
+                }
+                _CheckBox30 = value;
+                if (_CheckBox30 != null)
+                {
+                    _CheckBox30.CheckedChanged += handler0;
+                }
+            }
+        }
+        internal virtual Button Button42
+        {
+            [CompilerGenerated]
+            get { return _Button42; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button42_Click;
+                if (_Button42 != null)
+                {
+                    _Button42.Click -= handler0;
+                }
+                _Button42 = value;
+                if (_Button42 != null)
+                {
+                    _Button42.Click += handler0;
+                }
+            }
+        }
         internal virtual GroupBox GroupBox25 { [CompilerGenerated] get { return _GroupBox25; } [CompilerGenerated] set { _GroupBox25 = value; } }
         internal virtual Label Label72 { [CompilerGenerated] get { return _Label72; } [CompilerGenerated] set { _Label72 = value; } }
         internal virtual Label Label71 { [CompilerGenerated] get { return _Label71; } [CompilerGenerated] set { _Label71 = value; } }
@@ -2115,9 +2187,8 @@ namespace wordAID
             ToolStripStatusLabel2.Text = "0%";
             for (int i = 0; i < filecount; i++)
             {
-                if (!rflag && i >= TrialFiles)
+                if (!Allowed(i))
                 {
-                    DataGridView1.Rows[i].Cells[3].Value = "需注册";
                     continue;
                 }
                 DataGridView1.Rows[i].Cells[3].Value = "处理中";
@@ -2136,6 +2207,17 @@ namespace wordAID
                 ToolStripProgressBar1.Value = percent;
                 ToolStripStatusLabel2.Text = percent + "%";
             }
+        }
+
+        // Unregistered, a document past the trial is not handled: its 状态 says it needs registration.
+        private bool Allowed(int i)
+        {
+            if (!rflag && i >= TrialFiles)
+            {
+                DataGridView1.Rows[i].Cells[3].Value = "需注册";
+                return false;
+            }
+            return true;
         }
 
         // Every job's closing message; unregistered, it says why the documents past the trial were left.
@@ -2200,18 +2282,25 @@ namespace wordAID
             ForEachFile(i =>
             {
                 OpenDoc(i, true);
-                pages[i] = MyDoc.ComputeStatistics(WdStatistic.wdStatisticPages);
-                Range start = MyDoc.Sections[Convert.ToInt32(NumericUpDown13.Value)].Range;
-                start.Collapse(WdCollapseDirection.wdCollapseStart);
-                firstpages[i] = Conversions.ToInteger(start.Information(WdInformation.wdActiveEndPageNumber));
-                firstshowpages[i] = Conversions.ToInteger(start.Information(WdInformation.wdActiveEndAdjustedPageNumber));
+                string numbering = ReadNumbering(i);
                 CloseDoc(false);
-                DataGridView2.Rows[i].SetValues(firstshowpages[i] + "-" + (firstshowpages[i] + pages[i] - firstpages[i]), CheckBox31.Checked ? Convert.ToInt32(NumericUpDown1.Value) : sumpage);
+                DataGridView2.Rows[i].SetValues(numbering, CheckBox31.Checked ? Convert.ToInt32(NumericUpDown1.Value) : sumpage);
                 sumpage += pages[i] - firstpages[i] + 1;
                 totalpages += pages[i];
             });
             NumericUpDown9.Value = totalpages;
             Done("读取完成，共" + totalpages + "页");
+        }
+
+        // The open document's pages and the numbering of the section chosen in 所在节, as "first-last".
+        private string ReadNumbering(int i)
+        {
+            pages[i] = MyDoc.ComputeStatistics(WdStatistic.wdStatisticPages);
+            Range start = MyDoc.Sections[Convert.ToInt32(NumericUpDown13.Value)].Range;
+            start.Collapse(WdCollapseDirection.wdCollapseStart);
+            firstpages[i] = Conversions.ToInteger(start.Information(WdInformation.wdActiveEndPageNumber));
+            firstshowpages[i] = Conversions.ToInteger(start.Information(WdInformation.wdActiveEndAdjustedPageNumber));
+            return firstshowpages[i] + "-" + (firstshowpages[i] + pages[i] - firstpages[i]);
         }
 
         // 写入页码: the chosen section restarts its numbering at the document's new start, and with CheckBox29 gets a new page-number footer.
@@ -2299,6 +2388,92 @@ namespace wordAID
             for (int c = 0; c < values.Length; c++)
             {
                 ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
+            }
+        }
+
+        // The six editable built-in properties, top to bottom, by Word's names, with their boxes and check boxes.
+        private static readonly string[] PropertyNames = { "Title", "Subject", "Category", "Comments", "Author", "Company" };
+
+        private TextBox[] PropertyBoxes()
+        {
+            return new TextBox[] { TextBox12, TextBox18, TextBox17, TextBox30, TextBox21, TextBox19 };
+        }
+
+        private CheckBox[] PropertyChecks()
+        {
+            return new CheckBox[] { CheckBox20, CheckBox21, CheckBox22, CheckBox23, CheckBox24, CheckBox25 };
+        }
+
+        // 读取文档属性: the selected document's (the first's when none is selected) properties, words, pages and creation date.
+        private void Button24_Click(object sender, EventArgs e)
+        {
+            int i = Math.Max(SelectedIndex(), 0);
+            if (filecount == 0)
+            {
+                ToolStripStatusLabel1.Text = "请先添加文档";
+                return;
+            }
+            if (!Allowed(i))
+            {
+                ToolStripStatusLabel1.Text = Label23.Text;
+                return;
+            }
+            try
+            {
+                OpenDoc(i, true);
+                DocumentProperties properties = (DocumentProperties)MyDoc.BuiltInDocumentProperties;
+                TextBox[] boxes = PropertyBoxes();
+                for (int k = 0; k < boxes.Length; k++)
+                {
+                    boxes[k].Text = Conversions.ToString(properties[PropertyNames[k]].Value);
+                }
+                TextBox13.Text = Conversions.ToString(MyDoc.ComputeStatistics(WdStatistic.wdStatisticWords));
+                TextBox15.Text = ReadNumbering(i);
+                TextBox16.Text = Conversions.ToString(properties["Creation Date"].Value);
+                CloseDoc(false);
+                ToolStripStatusLabel1.Text = "已读取：" + FName[i];
+            }
+            catch (Exception ex)
+            {
+                CloseDoc(false);
+                ToolStripStatusLabel1.Text = FName[i] + "：" + ex.Message;
+            }
+        }
+
+        // 开始写入属性: each checked property into every document.
+        private void Button25_Click(object sender, EventArgs e)
+        {
+            TextBox[] boxes = PropertyBoxes();
+            CheckBox[] checks = PropertyChecks();
+            ForEachFile(i =>
+            {
+                OpenDoc(i, false);
+                DocumentProperties properties = (DocumentProperties)MyDoc.BuiltInDocumentProperties;
+                for (int k = 0; k < boxes.Length; k++)
+                {
+                    if (checks[k].Checked)
+                    {
+                        properties[PropertyNames[k]].Value = boxes[k].Text;
+                    }
+                }
+                CloseDoc(true);
+            });
+            Done("属性写入完成", CheckBox19);
+        }
+
+        private void CheckBox30_CheckedChanged(object sender, EventArgs e)
+        {
+            foreach (CheckBox check in PropertyChecks())
+            {
+                check.Checked = CheckBox30.Checked;
+            }
+        }
+
+        private void Button42_Click(object sender, EventArgs e)
+        {
+            foreach (TextBox box in PropertyBoxes())
+            {
+                box.Text = "";
             }
         }
 

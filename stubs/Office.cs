@@ -17,8 +17,58 @@ using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Microsoft.Office.Core
 {
+    // A document's built-in properties by Word's names, backed by the .docx's core and extended properties.
     public class DocumentProperties
     {
+        private readonly WordprocessingDocument package;
+
+        internal DocumentProperties(WordprocessingDocument package)
+        {
+            this.package = package;
+        }
+
+        public DocumentProperty this[object Index]
+        {
+            get
+            {
+                var core = package.PackageProperties;
+                switch ((string)Index)
+                {
+                    case "Title": return new DocumentProperty(() => core.Title, v => core.Title = v);
+                    case "Subject": return new DocumentProperty(() => core.Subject, v => core.Subject = v);
+                    case "Category": return new DocumentProperty(() => core.Category, v => core.Category = v);
+                    case "Comments": return new DocumentProperty(() => core.Description, v => core.Description = v);
+                    case "Author": return new DocumentProperty(() => core.Creator, v => core.Creator = v);
+                    case "Creation Date": return new DocumentProperty(() => core.Created, null);
+                    case "Company": return new DocumentProperty(() => package.ExtendedFilePropertiesPart?.Properties?.Company?.Text, v => Extended().Company = new DocumentFormat.OpenXml.ExtendedProperties.Company(v));
+                    default: throw new ArgumentException("No built-in document property " + Index);
+                }
+            }
+        }
+
+        private DocumentFormat.OpenXml.ExtendedProperties.Properties Extended()
+        {
+            ExtendedFilePropertiesPart part = package.ExtendedFilePropertiesPart ?? package.AddExtendedFilePropertiesPart();
+            return part.Properties ?? (part.Properties = new DocumentFormat.OpenXml.ExtendedProperties.Properties());
+        }
+    }
+
+    public class DocumentProperty
+    {
+        private readonly Func<object> get;
+        private readonly Action<string> set;
+
+        internal DocumentProperty(Func<object> get, Action<string> set)
+        {
+            this.get = get;
+            this.set = set;
+        }
+
+        public object Value
+        {
+            get => get();
+            set => set(Convert.ToString(value));
+        }
     }
 }
 
@@ -92,9 +142,16 @@ namespace Microsoft.Office.Interop.Word
         internal W.Body Body => Package.MainDocumentPart.Document.Body;
         public Sections Sections => new Sections(this);
         public Range Content => new Range(this, Body, null);
+        public object BuiltInDocumentProperties => new Microsoft.Office.Core.DocumentProperties(Package);
 
+        // Pages as the file states them (else as its breaks give them); words as Word counts them: each
+        // East Asian character, and each run of other non-blank characters.
         public int ComputeStatistics(WdStatistic Statistic, object IncludeFootnotesAndEndnotes = null)
         {
+            if (Statistic == WdStatistic.wdStatisticWords)
+            {
+                return System.Text.RegularExpressions.Regex.Matches(Content.Text, @"[\u3400-\u9fff\uf900-\ufaff]|[^\s\u3000-\u303f\u3400-\u9fff\uf900-\ufaff\uff00-\uffef]+").Count;
+            }
             string pages = Package.ExtendedFilePropertiesPart?.Properties?.Pages?.Text;
             return pages != null ? int.Parse(pages) : Position(Body.ChildElements.Last(), true).page;
         }
