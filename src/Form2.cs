@@ -1361,7 +1361,25 @@ namespace wordAID
         internal virtual Label Label69 { [CompilerGenerated] get { return _Label69; } [CompilerGenerated] set { _Label69 = value; } }
         internal virtual ComboBox ComboBox3 { [CompilerGenerated] get { return _ComboBox3; } [CompilerGenerated] set { _ComboBox3 = value; } }
         internal virtual Label Label73 { [CompilerGenerated] get { return _Label73; } [CompilerGenerated] set { _Label73 = value; } }
-        internal virtual Button Button44 { [CompilerGenerated] get { return _Button44; } [CompilerGenerated] set { _Button44 = value; } }
+        internal virtual Button Button44
+        {
+            [CompilerGenerated]
+            get { return _Button44; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler handler0 = Button44_Click;
+                if (_Button44 != null)
+                {
+                    _Button44.Click -= handler0;
+                }
+                _Button44 = value;
+                if (_Button44 != null)
+                {
+                    _Button44.Click += handler0;
+                }
+            }
+        }
         internal virtual CheckBox CheckBox31 { [CompilerGenerated] get { return _CheckBox31; } [CompilerGenerated] set { _CheckBox31 = value; } }
         internal virtual CheckBox CheckBox32 { [CompilerGenerated] get { return _CheckBox32; } [CompilerGenerated] set { _CheckBox32 = value; } }
         internal virtual ListBox ListBox5 { [CompilerGenerated] get { return _ListBox5; } [CompilerGenerated] set { _ListBox5 = value; } }
@@ -2234,14 +2252,19 @@ namespace wordAID
         // Opens the i-th document in the form's Word, started once and reused.
         private Document OpenDoc(int i, bool readOnly)
         {
+            StartWord();
+            MyDoc = MyWord.Documents.Open(Fpath[i], ReadOnly: readOnly, Visible: false);
+            return MyDoc;
+        }
+
+        private void StartWord()
+        {
             if (firstopenflag || MyWord == null)
             {
                 MyWord = new Application();
                 MyWord.Visible = false;
                 firstopenflag = false;
             }
-            MyDoc = MyWord.Documents.Open(Fpath[i], ReadOnly: readOnly, Visible: false);
-            return MyDoc;
         }
 
         private void CloseDoc(bool save)
@@ -2389,6 +2412,38 @@ namespace wordAID
             {
                 ((Excel.Range)sheet.Cells[row, c + 1]).Value2 = values[c];
             }
+        }
+
+        // 生成目录: an RD field for every listed document, then a table of contents over them, in a contents document
+        // in the first document's folder (created, or opened when it is there).
+        private void Button44_Click(object sender, EventArgs e)
+        {
+            if (filecount == 0)
+            {
+                ToolStripStatusLabel1.Text = "请先添加文档";
+                return;
+            }
+            string path = Path.Combine(Path.GetDirectoryName(Fpath[0]), "目录.docx");
+            StartWord();
+            Document contents = File.Exists(path) ? MyWord.Documents.Open(path) : MyWord.Documents.Add();
+            try
+            {
+                ForEachFile(i =>
+                {
+                    Range end = contents.Content;
+                    end.Collapse(WdCollapseDirection.wdCollapseEnd);
+                    end.Fields.Add(end, WdFieldType.wdFieldRefDoc, "\"" + Fpath[i].Replace("\\", "\\\\") + "\"", false);
+                });
+                Range at = contents.Content;
+                at.Collapse(WdCollapseDirection.wdCollapseEnd);
+                contents.TablesOfContents.Add(at, true, 1, 3).Update();
+                contents.SaveAs2(path, WdSaveFormat.wdFormatXMLDocument);
+            }
+            finally
+            {
+                contents.Close(WdSaveOptions.wdDoNotSaveChanges);
+            }
+            Done("目录已生成：" + path);
         }
 
         // The six editable built-in properties, top to bottom, by Word's names, with their boxes and check boxes.

@@ -114,6 +114,13 @@ namespace Microsoft.Office.Interop.Word
             Opened.Add(doc);
             return doc;
         }
+
+        public Document Add(object Template = null, object NewTemplate = null, object DocumentType = null, object Visible = null)
+        {
+            Document doc = new Document(this, null, null, false);
+            Opened.Add(doc);
+            return doc;
+        }
     }
 
     public class Document
@@ -128,8 +135,16 @@ namespace Microsoft.Office.Interop.Word
             this.owner = owner;
             this.readOnly = readOnly;
             FullName = fullName;
-            stream.Write(bytes, 0, bytes.Length);
-            Package = WordprocessingDocument.Open(stream, true);
+            if (bytes == null)
+            {
+                Package = WordprocessingDocument.Create(stream, WordprocessingDocumentType.Document);
+                Package.AddMainDocumentPart().Document = new W.Document(new W.Body(new W.Paragraph()));
+            }
+            else
+            {
+                stream.Write(bytes, 0, bytes.Length);
+                Package = WordprocessingDocument.Open(stream, true);
+            }
             if (!Body.Elements<W.SectionProperties>().Any())
             {
                 Body.AppendChild(new W.SectionProperties());
@@ -142,6 +157,7 @@ namespace Microsoft.Office.Interop.Word
         internal W.Body Body => Package.MainDocumentPart.Document.Body;
         public Sections Sections => new Sections(this);
         public Range Content => new Range(this, Body, null);
+        public TablesOfContents TablesOfContents => new TablesOfContents(this);
         public object BuiltInDocumentProperties => new Microsoft.Office.Core.DocumentProperties(Package);
 
         // Pages as the file states them (else as its breaks give them); words as Word counts them: each
@@ -158,9 +174,9 @@ namespace Microsoft.Office.Interop.Word
 
         public void Save()
         {
-            if (readOnly)
+            if (readOnly || FullName == null)
             {
-                throw new COMException("This document is read-only: " + FullName);
+                throw new COMException("This document is read-only or has no file yet: " + FullName);
             }
             WriteTo(FullName);
         }
@@ -227,6 +243,85 @@ namespace Microsoft.Office.Interop.Word
                 }
             }
             return (page, shown);
+        }
+    }
+
+    public class TablesOfContents
+    {
+        private readonly Document doc;
+
+        internal TablesOfContents(Document doc)
+        {
+            this.doc = doc;
+        }
+
+        // Puts a TOC field (its own paragraphs) after the range's paragraph.
+        public TableOfContents Add(Range Range, object UseHeadingStyles = null, object UpperHeadingLevel = null, object LowerHeadingLevel = null)
+        {
+            int upper = UpperHeadingLevel == null ? 1 : Convert.ToInt32(UpperHeadingLevel);
+            int lower = LowerHeadingLevel == null ? 9 : Convert.ToInt32(LowerHeadingLevel);
+            W.Paragraph begin = Range.Target.InsertAfterSelf(new W.Paragraph(
+                new W.Run(new W.FieldChar { FieldCharType = W.FieldCharValues.Begin }),
+                new W.Run(new W.FieldCode(" TOC \\o \"" + upper + "-" + lower + "\" ") { Space = SpaceProcessingModeValues.Preserve }),
+                new W.Run(new W.FieldChar { FieldCharType = W.FieldCharValues.Separate })));
+            W.Paragraph end = begin.InsertAfterSelf(new W.Paragraph(new W.Run(new W.FieldChar { FieldCharType = W.FieldCharValues.End })));
+            return new TableOfContents(doc, begin, end, upper, lower);
+        }
+    }
+
+    // A table of contents built plainly, with no layout: the Heading paragraphs of the documents that the
+    // RD fields name, in order, each with its page number from that document's own numbering.
+    public class TableOfContents
+    {
+        private readonly Document doc;
+        private readonly W.Paragraph begin, end;
+        private readonly int upper, lower;
+
+        internal TableOfContents(Document doc, W.Paragraph begin, W.Paragraph end, int upper, int lower)
+        {
+            this.doc = doc;
+            this.begin = begin;
+            this.end = end;
+            this.upper = upper;
+            this.lower = lower;
+        }
+
+        public void Update()
+        {
+            while (begin.NextSibling() != end)
+            {
+                begin.NextSibling().Remove();
+            }
+            foreach (W.SimpleField rd in doc.Body.Descendants<W.SimpleField>().Where(f => f.Instruction.Value.TrimStart().StartsWith("RD ")).ToList())
+            {
+                string code = rd.Instruction.Value;
+                string file = code.Substring(code.IndexOf('"') + 1, code.LastIndexOf('"') - code.IndexOf('"') - 1).Replace("\\\\", "\\");
+                if (code.Contains("\\f") && doc.FullName != null)
+                {
+                    file = System.IO.Path.Combine(doc.Path, file);
+                }
+                Document source = new Documents().Open(file, ReadOnly: true);
+                try
+                {
+                    var styles = source.Package.MainDocumentPart.StyleDefinitionsPart?.Styles;
+                    foreach (W.Paragraph p in source.Body.Elements<W.Paragraph>())
+                    {
+                        string style = p.ParagraphProperties?.ParagraphStyleId?.Val?.Value ?? "";
+                        string name = styles?.Elements<W.Style>().FirstOrDefault(st => st.StyleId == style)?.StyleName?.Val?.Value ?? style;
+                        System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(name, "^heading ?([1-9])$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                        int level = m.Success ? int.Parse(m.Groups[1].Value) : 0;
+                        if (level >= upper && level <= lower)
+                        {
+                            string text = string.Concat(p.Descendants<W.Text>().Select(t => t.Text));
+                            end.InsertBeforeSelf(new W.Paragraph(new W.ParagraphProperties(new W.ParagraphStyleId { Val = "TOC" + level }), Range.NewRun(text), new W.Run(new W.TabChar()), Range.NewRun(source.Position(p, true).shown.ToString())));
+                        }
+                    }
+                }
+                finally
+                {
+                    source.Close(WdSaveOptions.wdDoNotSaveChanges);
+                }
+            }
         }
     }
 
