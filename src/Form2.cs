@@ -2166,6 +2166,7 @@ namespace wordAID
                     }
                     catch (Exception)
                     {
+                        // Already ended, or not ours to end: the rest are still ended.
                     }
                 }
             }
@@ -2182,6 +2183,7 @@ namespace wordAID
                 }
                 catch (Exception)
                 {
+                    // Word has gone already; the next job starts a fresh one either way.
                 }
                 MyWord = null;
             }
