@@ -77,9 +77,9 @@ namespace Microsoft.Office.Interop.Word
     public enum WdStatistic { wdStatisticWords = 0, wdStatisticPages = 2 }
     public enum WdSaveFormat { wdFormatDocument = 0, wdFormatText = 2, wdFormatRTF = 6, wdFormatXMLDocument = 12, wdFormatPDF = 17, wdFormatXPS = 18 }
     public enum WdSaveOptions { wdDoNotSaveChanges = 0, wdSaveChanges = -1 }
-    public enum WdHeaderFooterIndex { wdHeaderFooterPrimary = 1, wdHeaderFooterFirstPage = 2, wdHeaderFooterEvenPages = 3 }
-    public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphRight = 2, wdAlignParagraphJustify = 3 }
-    public enum WdFieldType { wdFieldEmpty = -1, wdFieldNumPages = 26, wdFieldPage = 33, wdFieldRefDoc = 49 }
+    public enum WdHeaderFooterIndex { wdHeaderFooterPrimary = 1, wdHeaderFooterFirstPage = 2 }
+    public enum WdParagraphAlignment { wdAlignParagraphLeft = 0, wdAlignParagraphCenter = 1, wdAlignParagraphRight = 2 }
+    public enum WdFieldType { wdFieldEmpty = -1, wdFieldPage = 33, wdFieldRefDoc = 49 }
     public enum WdInformation { wdActiveEndAdjustedPageNumber = 1, wdActiveEndPageNumber = 3 }
     public enum WdCollapseDirection { wdCollapseEnd = 0, wdCollapseStart = 1 }
 
@@ -105,8 +105,6 @@ namespace Microsoft.Office.Interop.Word
     public class Documents
     {
         internal readonly List<Document> Opened = new List<Document>();
-
-        public int Count => Opened.Count;
 
         public Document Open(object FileName, object ConfirmConversions = null, object ReadOnly = null, object AddToRecentFiles = null, object PasswordDocument = null, object PasswordTemplate = null, object Revert = null, object WritePasswordDocument = null, object WritePasswordTemplate = null, object Format = null, object Encoding = null, object Visible = null)
         {
@@ -152,7 +150,6 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public string FullName { get; private set; }
-        public string Name => System.IO.Path.GetFileName(FullName);
         public string Path => System.IO.Path.GetDirectoryName(FullName);
         internal W.Body Body => Package.MainDocumentPart.Document.Body;
         public Sections Sections => new Sections(this);
@@ -444,7 +441,7 @@ namespace Microsoft.Office.Interop.Word
         {
             this.section = section;
             this.header = header;
-            type = index == WdHeaderFooterIndex.wdHeaderFooterFirstPage ? W.HeaderFooterValues.First : index == WdHeaderFooterIndex.wdHeaderFooterEvenPages ? W.HeaderFooterValues.Even : W.HeaderFooterValues.Default;
+            type = index == WdHeaderFooterIndex.wdHeaderFooterFirstPage ? W.HeaderFooterValues.First : W.HeaderFooterValues.Default;
         }
 
         public PageNumbers PageNumbers => new PageNumbers(section);
@@ -636,7 +633,7 @@ namespace Microsoft.Office.Interop.Word
                 Range.Text = "";
             }
             WdFieldType type = Type is WdFieldType t ? t : WdFieldType.wdFieldEmpty;
-            string code = type == WdFieldType.wdFieldPage ? "PAGE" : type == WdFieldType.wdFieldNumPages ? "NUMPAGES" : type == WdFieldType.wdFieldRefDoc ? "RD" : "";
+            string code = type == WdFieldType.wdFieldPage ? "PAGE" : type == WdFieldType.wdFieldRefDoc ? "RD" : "";
             code = (code + " " + (Text as string ?? "")).Trim();
             Range.Target.AppendChild(new W.SimpleField { Instruction = " " + code + " " });
         }
@@ -682,11 +679,11 @@ namespace Microsoft.Office.Interop.Word
             get
             {
                 W.JustificationValues? j = range.Paragraphs.FirstOrDefault()?.ParagraphProperties?.Justification?.Val?.Value;
-                return j == W.JustificationValues.Center ? WdParagraphAlignment.wdAlignParagraphCenter : j == W.JustificationValues.Right ? WdParagraphAlignment.wdAlignParagraphRight : j == W.JustificationValues.Both ? WdParagraphAlignment.wdAlignParagraphJustify : WdParagraphAlignment.wdAlignParagraphLeft;
+                return j == W.JustificationValues.Center ? WdParagraphAlignment.wdAlignParagraphCenter : j == W.JustificationValues.Right ? WdParagraphAlignment.wdAlignParagraphRight : WdParagraphAlignment.wdAlignParagraphLeft;
             }
             set
             {
-                W.JustificationValues j = value == WdParagraphAlignment.wdAlignParagraphCenter ? W.JustificationValues.Center : value == WdParagraphAlignment.wdAlignParagraphRight ? W.JustificationValues.Right : value == WdParagraphAlignment.wdAlignParagraphJustify ? W.JustificationValues.Both : W.JustificationValues.Left;
+                W.JustificationValues j = value == WdParagraphAlignment.wdAlignParagraphCenter ? W.JustificationValues.Center : value == WdParagraphAlignment.wdAlignParagraphRight ? W.JustificationValues.Right : W.JustificationValues.Left;
                 foreach (W.Paragraph p in range.Paragraphs)
                 {
                     (p.ParagraphProperties ?? p.PrependChild(new W.ParagraphProperties())).Justification = new W.Justification { Val = j };
@@ -705,7 +702,6 @@ namespace Microsoft.Office.Interop.Excel
             Workbooks = new Workbooks();
         }
 
-        public bool Visible { get; set; }
         public bool DisplayAlerts { get; set; }
         public Workbooks Workbooks { get; }
 
