@@ -2251,12 +2251,11 @@ namespace wordAID
             }
         }
 
-        // Opens the i-th document in the form's Word, started once and reused.
-        private Document OpenDoc(int i, bool readOnly)
+        // Opens the i-th document as MyDoc in the form's Word, started once and reused.
+        private void OpenDoc(int i, bool readOnly)
         {
             StartWord();
             MyDoc = MyWord.Documents.Open(Fpath[i], ReadOnly: readOnly, Visible: false);
-            return MyDoc;
         }
 
         private void StartWord()
