@@ -1951,7 +1951,7 @@ namespace wordAID
         private void Form2_Load(object sender, EventArgs e)
         {
             TextBox6.Text = MachineSerial();
-            CheckCode(Conversions.ToString(Registry.GetValue(RegistryKeyName, "code", "")));
+            CheckCode(Conversions.ToString(Registry.GetValue(RegistryKeyName, "code", "") ?? ""));
             Label23.Visible = !rflag;
             ShowPanel(0);
             Form2_Resize(sender, e);

@@ -66,6 +66,21 @@ namespace wordAID.Tests
         }
 
         [Fact]
+        public void TheContextMenuCopiesTheSelectedNameAndClosesOffice()
+        {
+            string dir = TempDir();
+            using (var form = Open())
+            {
+                Drop(form, Docx(dir, "1.docx"), Docx(dir, "2.docx"));
+                form.DataGridView1.Rows[1].Selected = true;
+                form.复制所选文件名ToolStripMenuItem.PerformClick();
+                Assert.Equal("2.docx", System.Windows.Forms.Clipboard.GetText());
+                form.关闭后台office进程ToolStripMenuItem.PerformClick();
+                Assert.Equal("已关闭后台office进程", form.ToolStripStatusLabel1.Text);
+            }
+        }
+
+        [Fact]
         public void AFunctionMenuItemShowsItsPanelAlone()
         {
             using (var form = Open())
