@@ -1844,16 +1844,19 @@ namespace wordAID
             {
                 DragEventHandler handler0 = DataGridView1_DragEnter;
                 DragEventHandler handler1 = DataGridView1_DragDrop;
+                EventHandler handler2 = DataGridView1_Sorted;
                 if (_DataGridView1 != null)
                 {
                     _DataGridView1.DragEnter -= handler0;
                     _DataGridView1.DragDrop -= handler1;
+                    _DataGridView1.Sorted -= handler2;
                 }
                 _DataGridView1 = value;
                 if (_DataGridView1 != null)
                 {
                     _DataGridView1.DragEnter += handler0;
                     _DataGridView1.DragDrop += handler1;
+                    _DataGridView1.Sorted += handler2;
                 }
             }
         }
@@ -2052,6 +2055,12 @@ namespace wordAID
             }
             DataGridView2.Rows.Clear();
             Label27.Visible = filecount == 0;
+        }
+
+        // Sorting by 文件名称 reorders the rows: the batch follows them.
+        private void DataGridView1_Sorted(object sender, EventArgs e)
+        {
+            ListChanged();
         }
 
         // The selected row's index, or -1 when none is selected.

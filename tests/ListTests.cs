@@ -66,6 +66,22 @@ namespace wordAID.Tests
         }
 
         [Fact]
+        public void SortingByNameKeepsTheBatchInTheListsOrder()
+        {
+            string dir = TempDir();
+            using (var form = Open())
+            {
+                Drop(form, Docx(dir, "b.docx"), Docx(dir, "a.docx"));
+                form.DataGridView1.Sort(form.Colname, System.ComponentModel.ListSortDirection.Ascending);
+                form.RadioButton3.Checked = true;
+                form.修改文件名ToolStripMenuItem.PerformClick();
+                form.Button16.PerformClick();
+                Assert.Equal(new[] { "001a.docx", "002b.docx" }, Names(form));
+                Assert.True(File.Exists(Path.Combine(dir, "001a.docx")));
+            }
+        }
+
+        [Fact]
         public void TheContextMenuCopiesTheSelectedNameAndClosesOffice()
         {
             string dir = TempDir();
