@@ -60,6 +60,11 @@ namespace wordAID
         {
             try
             {
+                // The Word that the jobs started goes with the window, so no hidden WINWORD outlives it.
+                if (disposing)
+                {
+                    QuitWord();
+                }
                 // The designer container may never have been created, so it is disposed only when
                 // present and only on an explicit Dispose, not from the finalizer.
                 if (disposing && components != null)

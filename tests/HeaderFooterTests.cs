@@ -48,6 +48,8 @@ namespace wordAID.Tests
                     Assert.Equal("页脚文字", footer.InnerText);
                     Assert.Equal(JustificationValues.Right, footer.ParagraphProperties.Justification.Val.Value);
                 }
+                form.Dispose();
+                Assert.Null(Field<object>(form, "MyWord"));
             }
         }
 
