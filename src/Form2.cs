@@ -2409,10 +2409,16 @@ namespace wordAID
             ExcelRow(sheet, 1, "序号", "文件名称", "页数", "当前文件页码", "新起始页码");
             ForEachFile(i => ExcelRow(sheet, i + 2, i + 1, FName[i], pages[i], DataGridView2.Rows[i].Cells[0].Value, DataGridView2.Rows[i].Cells[1].Value));
             string path = Path.Combine(Path.GetDirectoryName(Fpath[0]), "页码统计.xlsx");
-            ExcelBook1.SaveAs(path);
-            ExcelBook1.Close(false);
-            MyExcel.Quit();
-            MyExcel = null;
+            try
+            {
+                ExcelBook1.SaveAs(path);
+            }
+            finally
+            {
+                ExcelBook1.Close(false);
+                MyExcel.Quit();
+                MyExcel = null;
+            }
             Done("已输出Excel：" + path);
         }
 

@@ -104,6 +104,11 @@ namespace wordAID.Tests
                     Assert.Equal(new[] { "序号", "文件名称", "页数", "当前文件页码", "新起始页码" }, rows[0]);
                     Assert.Equal(new[] { "3", "3.docx", "4", "1-4", "6" }, rows[3]);
                 }
+                // A workbook that can't be saved (open elsewhere) still lets Excel go.
+                File.Delete(path);
+                Directory.CreateDirectory(path);
+                Assert.ThrowsAny<System.Exception>(() => form.Button37.PerformClick());
+                Assert.Null(Field<object>(form, "MyExcel"));
             }
         }
     }
