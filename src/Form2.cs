@@ -2161,7 +2161,8 @@ namespace wordAID
             }
         }
 
-        // Ends leftover Word and Excel processes and the form's own Word, so the next job starts a fresh one.
+        // Ends the form's own Word and the Word and Excel processes left in the background (no window on screen),
+        // so the next job starts a fresh one; a Word or Excel that the user has open stays, with its documents.
         private void 关闭后台office进程ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             QuitWord();
@@ -2171,7 +2172,10 @@ namespace wordAID
                 {
                     try
                     {
-                        p.Kill();
+                        if (p.MainWindowHandle == IntPtr.Zero)
+                        {
+                            p.Kill();
+                        }
                     }
                     catch (Exception)
                     {
