@@ -1,7 +1,4 @@
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
-using System.Management;
 using System.Windows.Forms;
 
 namespace wordAID

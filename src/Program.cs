@@ -14,7 +14,3 @@ namespace wordAID.My
         }
     }
 }
-
-namespace wordAID.My.Resources
-{
-}
