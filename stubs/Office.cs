@@ -150,7 +150,6 @@ namespace Microsoft.Office.Interop.Word
         }
 
         public string FullName { get; private set; }
-        public string Path => System.IO.Path.GetDirectoryName(FullName);
         internal W.Body Body => Package.MainDocumentPart.Document.Body;
         public Sections Sections => new Sections(this);
         public Range Content => new Range(this, Body, null);
@@ -295,7 +294,7 @@ namespace Microsoft.Office.Interop.Word
                 string file = code.Substring(code.IndexOf('"') + 1, code.LastIndexOf('"') - code.IndexOf('"') - 1).Replace("\\\\", "\\");
                 if (code.Contains("\\f") && doc.FullName != null)
                 {
-                    file = System.IO.Path.Combine(doc.Path, file);
+                    file = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(doc.FullName), file);
                 }
                 Document source = new Documents().Open(file, ReadOnly: true);
                 try
